@@ -4,6 +4,18 @@ using System.Runtime.InteropServices;
 namespace Euresys.EGrabber.Internal
 {
 
+internal struct cBufferInfo
+{
+	public IntPtr basePtr;
+	public SizeT size;
+	public SizeT linePitch;
+	public SizeT width;
+	public SizeT deliveredHeight;
+	public IntPtr pixelFormat;
+	public SizeT pixelFormatSize;
+	public uint bitsPerPixel;
+}
+
 internal enum CEGRABBER_ERROR
 {
 	CEGRABBER_ERROR_SUCCESS = 0,
@@ -257,6 +269,12 @@ internal struct ImageConvertOutputVersion1
 	public int version;
 	public int quality;
 	public IntPtr size;
+}
+
+internal struct ImageSaveToDiskParams
+{
+	public int config;
+	public int quality;
 }
 
 internal struct ImageConvertROI

@@ -75,6 +75,24 @@ namespace Euresys.EGrabber.Internal
             return IntPtr.Zero;
         }
 
+        private static IntPtr DllImport(LibraryInfo libInfo, ref IntPtr hModule)
+        {
+            if (hModule != IntPtr.Zero)
+            {
+                return hModule;
+            }
+            if (libInfo.envPath != null)
+            {
+                var path = Directory.Exists(libInfo.envPath) ? Path.Combine(libInfo.envPath, libInfo.filename) : libInfo.envPath;
+                NativeLibrary.TryLoad(path, out hModule);
+            }
+            if (hModule == IntPtr.Zero && libInfo.defaultPath != null)
+            {
+                NativeLibrary.TryLoad(Path.Combine(libInfo.defaultPath, libInfo.filename), out hModule);
+            }
+            return hModule;
+        }
+
         private static bool isImportResolverSet = false;
 
         /*!

@@ -11,5 +11,6 @@ namespace Euresys.EGrabber.Internal
         public BoxRef<U> As<U>()         { return new BoxRef<U>(_cref); }
         public void Forget()             {  }
         public void Reset()              { _cref = IntPtr.Zero; }
+        public void Destroy()            { if (!IsNull()) ((IBoxDestructor<T>)NativeDestructor.Instance).destroy(this); }
     }
 }

@@ -39,6 +39,20 @@ namespace Euresys.EGrabber.Internal
             }
         }
 
+        public static void Eur_Internal_lastError_get(out BoxRef<std_exception> returnValue)
+        {
+            Thread.BeginThreadAffinity();
+
+            try
+            {
+                EGrabberLibrary.CheckInternalStatus(p_Eur_Internal_lastError_get(out returnValue));
+            }
+            finally
+            {
+                Thread.EndThreadAffinity();
+            }
+        }
+
         public static void Eur_Internal_lastCallbackError_setCallbackCriticalError()
         {
             Thread.BeginThreadAffinity();
@@ -193,7 +207,34 @@ namespace Euresys.EGrabber.Internal
             }
         }
 
-
+        [DllImport("egrabber")]
+        private static extern int p_Eur_Internal_lastCallbackError_set__from__std_exception([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<std_exception>))] BoxRef<std_exception> ref_error);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_Internal_lastError_getCode(out CEGRABBER_ERROR returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_Internal_lastError_get([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<std_exception>))] out BoxRef<std_exception> returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_Internal_lastCallbackError_setCallbackCriticalError();
+        [DllImport("egrabber")]
+        private static extern int p_from_box_Eur_cti_loading_error_path([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_cti_loading_error>))] BoxRef<Eur_cti_loading_error> error, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<std_string>))] out BoxRef<std_string> returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_from_box_Eur_missing_gentl_symbol_path([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_missing_gentl_symbol>))] BoxRef<Eur_missing_gentl_symbol> error, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<std_string>))] out BoxRef<std_string> returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_from_box_Eur_missing_gentl_symbol_symbol([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_missing_gentl_symbol>))] BoxRef<Eur_missing_gentl_symbol> error, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<std_string>))] out BoxRef<std_string> returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_from_box_Eur_unexpected_data_type([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_unexpected_data_type>))] BoxRef<Eur_unexpected_data_type> error, out INFO_DATATYPE returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_from_box_Eur_unexpected_data_size__from__size_t_p__size_t_p([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_unexpected_data_size>))] BoxRef<Eur_unexpected_data_size> error, ref SizeT expected, ref SizeT returned);
+        [DllImport("egrabber")]
+        private static extern int p_from_box_Eur_gentl_error_gc_err([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_gentl_error>))] BoxRef<Eur_gentl_error> error, out GC_ERROR returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_from_box_Eur_gentl_error_description([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_gentl_error>))] BoxRef<Eur_gentl_error> error, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<std_string>))] out BoxRef<std_string> returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_from_box_Eur_genapi_error([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_genapi_error>))] BoxRef<Eur_genapi_error> error, out GENAPI_ERROR_CODE returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_genapi_error_string_parameter__as__std_string__from__size_t([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_genapi_error>))] BoxRef<Eur_genapi_error> error, SizeT index, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<std_string>))] out BoxRef<std_string> returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_checkAllBoxedTypeCount();
 
     }
 

@@ -1,0 +1,53 @@
+namespace Euresys.EGrabber.Internal
+{
+    // Marker types naming the native boxes handed out by the eGrabber library (BoxRef<T>).
+    internal sealed class Eur_action_GenApiActionBuilder { }
+    internal sealed class Eur_Buffer { }
+    internal sealed class Eur_BufferIndexRange { }
+    internal sealed class Eur_BufferInfo { }
+    internal sealed class Eur_BusMemory { }
+    internal sealed class Eur_CicData { }
+    internal sealed class Eur_client_error { }
+    internal sealed class Eur_cti_loading_error { }
+    internal sealed class Eur_CxpDeviceData { }
+    internal sealed class Eur_CxpInterfaceData { }
+    internal sealed class Eur_DataStreamData { }
+    internal sealed class Eur_DeviceErrorData { }
+    internal sealed class Eur_DmaBufMemory { }
+    internal sealed class Eur_EGenTL { }
+    internal sealed class Eur_EGrabber_CallbackOnDemand { }
+    internal sealed class Eur_EGrabberBase { }
+    internal sealed class Eur_EGrabberCameraInfo { }
+    internal sealed class Eur_EGrabberDiscovery { }
+    internal sealed class Eur_EGrabberInfo { }
+    internal sealed class Eur_genapi_error { }
+    internal sealed class Eur_gentl_error { }
+    internal sealed class Eur_GenTLMemory { }
+    internal sealed class Eur_InfoCommandInfo { }
+    internal sealed class Eur_internal_error { }
+    internal sealed class Eur_IoToolboxData { }
+    internal sealed class Eur_missing_gentl_symbol { }
+    internal sealed class Eur_NewBufferData { }
+    internal sealed class Eur_not_allowed { }
+    internal sealed class Eur_NvidiaRdmaMemory { }
+    internal sealed class Eur_OneOfAll { }
+    internal sealed class Eur_query_GenApiQueryBuilder { }
+    internal sealed class Eur_RemoteDeviceData { }
+    internal sealed class Eur_thread_error { }
+    internal sealed class Eur_unexpected_data_size { }
+    internal sealed class Eur_unexpected_data_type { }
+    internal sealed class Eur_UserMemory { }
+    internal sealed class Eur_UserMemoryArray { }
+    internal sealed class std_const_string { }
+    internal sealed class std_exception { }
+    internal sealed class std_logic_error { }
+    internal sealed class std_map_std_string_std_string { }
+    internal sealed class std_runtime_error { }
+    internal sealed class std_string { }
+    internal sealed class std_vector_BUFFER_HANDLE { }
+    internal sealed class std_vector_char { }
+    internal sealed class std_vector_EURESYS_EVENT_GET_DATA_ENTRY { }
+    internal sealed class std_vector_PORT_HANDLE { }
+    internal sealed class std_vector_PORT_REGISTER_STACK_ENTRY { }
+    internal sealed class std_vector_std_string { }
+}
