@@ -756,6 +756,14 @@ public DeviceModule Device { get { return _deviceModule; } }
 public RemoteModule Remote { get { return _remoteModule; } }
 public InterfaceModule Interface { get { return _interfaceModule; } }
 
+internal nint RegisterUserPointer( GCHandle handle ) {
+    var ptr = GCHandle.ToIntPtr( handle );
+    lock( _userPointers ) {
+        _userPointers.Add( ptr );
+    }
+    return ptr;
+}
+
 private void FreeUserPointers( bool clearPointers ) {
     foreach( var ptr in _userPointers ) {
         GCHandle.FromIntPtr( ptr ).Free();

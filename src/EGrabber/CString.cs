@@ -68,6 +68,9 @@ namespace Euresys.EGrabber.Internal
             return acs.cstr;
         }
 
+        public IntPtr Get() => cstr.Get();
+        public string ReadUTF8() => cstr.ReadUTF8();
+
         public AllocCString(int size)
         {
             var bytes = new byte[size];

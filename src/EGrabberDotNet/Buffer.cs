@@ -522,6 +522,18 @@ namespace Euresys.EGrabber
         public IntPtr Pixels => GetInfo<IntPtr>(BUFFER_INFO_CMD.BUFFER_INFO_BASE);
 
         /// <summary>
+        /// The object the memory of this buffer was announced with (see <see cref="GenTLMemory"/> and <see cref="UserMemory"/>), or null.
+        /// </summary>
+        public object UserData
+        {
+            get
+            {
+                NativeMethods.Eur_Buffer_getUserPointer(_buffer, out var userPointer);
+                return userPointer == IntPtr.Zero ? null : System.Runtime.InteropServices.GCHandle.FromIntPtr(userPointer).Target;
+            }
+        }
+
+        /// <summary>
         /// Determines if a buffer is detected as a GenDC buffer.<br/> 
         /// This includes detections: "GenDC Descriptor String", "GenDC Descriptor Base address" and "GenDC container format".
         /// </summary>

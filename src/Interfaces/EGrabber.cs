@@ -1,5 +1,10 @@
 using System;
 using System.Collections.Generic;
+using Euresys.EGrabber.Internal;
+using INFO_CMD = System.Int32;
+using uint64 = System.UInt64;
+using EGrabberBox = Euresys.EGrabber.Internal.BoxRef<Euresys.EGrabber.Internal.Eur_EGrabber_CallbackOnDemand>;
+using EGenTLBox = Euresys.EGrabber.Internal.BoxRef<Euresys.EGrabber.Internal.Eur_EGenTL>;
 
 namespace Euresys.EGrabber;
 
@@ -13,7 +18,7 @@ public interface IEGenTL
 
 }
 
-public interface IModule
+internal interface IModule
 {
     public Port GetRemoteDevice();
     public T GetInfo<T>(STREAM_INFO_CMD cmd);
@@ -24,7 +29,7 @@ public interface IModule
 /// C++ source: library/C++/include/device.h
 /// C++ source: library/C++/include/ModuleT.h
 /// </summary>
-public interface IEGrabber : IModule /* EGrabber is a template only on the type of the parent element (interface or system),
+internal interface IEGrabber : IModule /* EGrabber is a template only on the type of the parent element (interface or system),
                                         IEGrabber is not templated */
 {
     public T GetInfo<T>(INFO_CMD cmd);
@@ -52,7 +57,7 @@ public interface IEGrabber : IModule /* EGrabber is a template only on the type 
 }
 
 
-public interface IGCReadWrite
+internal interface IGCReadWrite
 {
     public void gcReadPort(uint64 address, byte[] pBuffer);
     public void gcReadPort(uint64 address, IntPtr pBuffer, SizeT bufferSize);

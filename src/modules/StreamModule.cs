@@ -16,19 +16,19 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
 
     internal override Port.IModuleGetPortURLInfo<T>? GCGetPortURLInfoOnModule<T>() => ModuleGetPortURLInfoClass.P as Port.IModuleGetPortURLInfo<T>;
 
-    internal override unsafe void GcReadPortOnModule(EGrabber grabber, uint64 address, IntPtr pData, ulong size)
+    internal override unsafe void GcReadPortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortData__on__StreamModule__from__uint64_t__void_p__size_t(grabber.Box, address, pData, SizeT.FromUlong(size));
         return;
     }
 
-    internal override unsafe void GcWritePortOnModule(EGrabber grabber, uint64 address, IntPtr pData, ulong size)
+    internal override unsafe void GcWritePortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_gcWritePortData__on__StreamModule__from__uint64_t__void_p__size_t(grabber.Box, address, pData, SizeT.FromUlong(size));
         return;
     }
 
-    internal override void GCReadPortStringOnModule(EGrabber grabber, uint64 address, ulong size, out BoxRef<std_string> str)
+    internal override void GCReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out BoxRef<std_string> str)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortString__on__StreamModule__from__uint64_t__size_t(grabber.Box, address, SizeT.FromUlong(size), out str);
         return;
@@ -66,7 +66,7 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
         return;
     }
     
-    internal override void AttachEventOnModule(EGrabber grabber, uint64 eventId, IntPtr userDataPtr, ulong size)
+    internal override void AttachEventOnModule(EGrabber grabber, ulong eventId, IntPtr userDataPtr, ulong size)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_attachEvent__on__StreamModule__from__uint64_t__void_p__size_t(grabber.Box, eventId, userDataPtr, SizeT.FromUlong(size));
         return;

@@ -41,7 +41,7 @@ namespace Euresys.EGrabber {
 
             String IGetInfo<String>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
                 using ScopedBoxRef<std_string> r = new ScopedBoxRef<std_string>();
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__std_string__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out r.Box);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__std_string__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out r.Box);
                 return r.Box.AsString();
             }
 
@@ -51,7 +51,7 @@ namespace Euresys.EGrabber {
             }
 
             Single IGetInfo<Single>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__float__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__float__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -61,7 +61,7 @@ namespace Euresys.EGrabber {
             }
 
             UInt64 IGetInfo<UInt64>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__uint64_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__uint64_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -71,7 +71,7 @@ namespace Euresys.EGrabber {
             }
 
             UInt32 IGetInfo<UInt32>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__uint32_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__uint32_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -81,7 +81,7 @@ namespace Euresys.EGrabber {
             }
 
             UInt16 IGetInfo<UInt16>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__uint16_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__uint16_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -91,7 +91,7 @@ namespace Euresys.EGrabber {
             }
 
             Byte IGetInfo<Byte>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__uint8_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__uint8_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -101,7 +101,7 @@ namespace Euresys.EGrabber {
             }
 
             SByte IGetInfo<SByte>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__int8_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__int8_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -111,7 +111,7 @@ namespace Euresys.EGrabber {
             }
 
             Int16 IGetInfo<Int16>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__int16_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__int16_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -121,7 +121,7 @@ namespace Euresys.EGrabber {
             }
 
             int IGetInfo<int>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__int32_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__int32_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -131,7 +131,7 @@ namespace Euresys.EGrabber {
             }
 
             Int64 IGetInfo<Int64>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__int64_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__int64_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -141,7 +141,7 @@ namespace Euresys.EGrabber {
             }
 
             Boolean IGetInfo<Boolean>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__bool8_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__bool8_t__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -151,7 +151,7 @@ namespace Euresys.EGrabber {
             }
 
             Double IGetInfo<Double>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__double__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__double__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -161,7 +161,7 @@ namespace Euresys.EGrabber {
             }
 
             IntPtr IGetInfo<IntPtr>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__void_ptr__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out var r);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__void_ptr__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out var r);
                 return r;
             }
 
@@ -176,7 +176,7 @@ namespace Euresys.EGrabber {
 
             Byte[] IGetInfo<Byte[]>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
                 using ScopedBoxRef<std_vector_char> r = new ScopedBoxRef<std_vector_char>();
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__std_vector_char__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out r.Box);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__std_vector_char__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out r.Box);
                 CString p = null;
                 SizeT s = SizeT.Zero;
                 NativeMethods.from_box_std_vector_char__from__const_char_pp__size_t_p(r, ref p, ref s);
@@ -185,7 +185,7 @@ namespace Euresys.EGrabber {
 
             InfoCommandInfo IGetInfo<InfoCommandInfo>.GetInfo(EGrabber grabber, PORT_HANDLE portHandle, TL_INFO_CMD cmd) {
                 using var r = new ScopedBoxRef<Eur_InfoCommandInfo>();
-                NativeMethods.Eur_EGenTL_tlGetInfo__as__InfoCommandInfo__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, portHandle, cmd, out r.Box);
+                NativeMethods.Eur_EGenTL_tlGetInfo__as__InfoCommandInfo__from__TL_HANDLE__TL_INFO_CMD(grabber.GenTL.Box, (TL_HANDLE)portHandle, cmd, out r.Box);
                 return new InfoCommandInfo(r);
             }
 

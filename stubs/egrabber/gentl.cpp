@@ -1,25 +1,17 @@
 // Stand-in for the native eGrabber library (libegrabber.so): the GenTL producer
 // (EGenTL). Not Euresys code; simulates opening one of the Euresys producers
 // by path, its TL info, pixel format helpers and the image memory pool.
-#include "core.h"
+#include "gentl.h"
 
 #include <dlfcn.h>
 
 #include <chrono>
 #include <cstdlib>
-#include <map>
-#include <mutex>
 #include <type_traits>
 
 using namespace stub;
 
 namespace {
-
-struct Product {
-    const char* model;   // "Coaxlink"
-    const char* file;    // "coaxlink.cti"
-    const char* tlType;  // GenTL TL type
-};
 
 const Product products[] = {
     {"Coaxlink", "coaxlink.cti", "CoaXPress"},
@@ -45,38 +37,15 @@ std::string libraryFolder() {
 
 std::string ctiPath(const Product& p) { return libraryFolder() + "/" + p.file; }
 
-struct Block {
-    std::unique_ptr<char[]> data;
-    size_t size;
-};
-
-BOX_TAG(Eur_EGenTL);
-struct EGenTL : Counted<Eur_EGenTL_tag> {
-    const Product& product;
-    std::string path;
-    uint64_t updateInterfaceListTimeout = 1000;  // ms
-    uint64_t updateDeviceListTimeout = 1000;     // ms
-    std::mutex poolMutex;
-    std::map<size_t, Block> images;  // by image id
-    std::vector<Block> spares;
-    size_t nextImageId = 1;
-
-    EGenTL(const Product& p, std::string path) : product(p), path(std::move(path)) {}
-};
+}  // namespace
 
 // ---- TL info --------------------------------------------------------------
 
-struct InfoValue {
-    INFO_DATATYPE type;
-    std::string text;
-    int64_t number;
-};
-
-InfoValue tlInfo(const EGenTL& g, int32_t cmd) {
+InfoValue stub::tlInfo(const EGenTL& g, int32_t cmd) {
     auto text = [](std::string s) { return InfoValue{INFO_DATATYPE_STRING, std::move(s), 0}; };
     const std::string model = g.product.model;
     switch (cmd) {
-        case 0: return text("Euresys" + model + "TL");           // TL_INFO_ID
+        case TL_INFO_ID: return text("Euresys" + model + "TL");  // TL_INFO_ID
         case 1: return text("Euresys");                         // TL_INFO_VENDOR
         case 2: return text(model);                             // TL_INFO_MODEL
         case 3: return text("0.1.0 (stand-in)");                // TL_INFO_VERSION
@@ -90,6 +59,8 @@ InfoValue tlInfo(const EGenTL& g, int32_t cmd) {
     }
     throw gentl_error(GC_ERR_INVALID_PARAMETER, "unknown TL_INFO_CMD " + std::to_string(cmd));
 }
+
+namespace {
 
 // Reads a numeric TL info as T, whose GenTL data type is `want`
 // (INFO_DATATYPE_UNKNOWN for C types GenTL has no data type for).
@@ -128,6 +99,12 @@ uint32_t pixelFormatValue(const std::string& name) {
 uint32_t bitsPerPixel(uint32_t value) { return (value >> 16) & 0xFF; }
 
 }  // namespace
+
+std::vector<std::string> stub::pixelFormatNames() {
+    std::vector<std::string> names;
+    for (const auto& pf : pixelFormats) names.push_back(pf.name);
+    return names;
+}
 
 // ---- exports: CTI paths ---------------------------------------------------
 

@@ -1310,6 +1310,26 @@ public static void Eur_thread_error_destroy(BoxRef<Eur_thread_error> thread_erro
             }
 
 
+public static void Eur_EGrabber_CallbackOnDemand_announceAndQueue__from__Eur_GenTLMemory__size_t(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_GenTLMemory> ref_memory, SizeT bufferCount, out BoxRef<Eur_BufferIndexRange> returnValue) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_announceAndQueue__from__Eur_GenTLMemory__size_t(egrabberBox, ref_memory, bufferCount, out returnValue));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
+public static void Eur_EGrabber_CallbackOnDemand_announceAndQueue__from__Eur_UserMemory(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, BoxRef<Eur_UserMemory> ref_memory, out BoxRef<Eur_BufferIndexRange> returnValue) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_announceAndQueue__from__Eur_UserMemory(egrabberBox, ref_memory, out returnValue));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
         #endregion
 
         [DllImport("egrabber")]
@@ -1570,6 +1590,10 @@ public static void Eur_thread_error_destroy(BoxRef<Eur_thread_error> thread_erro
         private static extern int p_Eur_not_allowed_destroy([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_not_allowed>))] BoxRef<Eur_not_allowed> not_allowedBox);
         [DllImport("egrabber")]
         private static extern int p_Eur_thread_error_destroy([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_thread_error>))] BoxRef<Eur_thread_error> thread_errorBox);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_EGrabber_CallbackOnDemand_announceAndQueue__from__Eur_GenTLMemory__size_t([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabber_CallbackOnDemand>))] BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_GenTLMemory>))] BoxRef<Eur_GenTLMemory> ref_memory, SizeT bufferCount, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_BufferIndexRange>))] out BoxRef<Eur_BufferIndexRange> returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_EGrabber_CallbackOnDemand_announceAndQueue__from__Eur_UserMemory([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabber_CallbackOnDemand>))] BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_UserMemory>))] BoxRef<Eur_UserMemory> ref_memory, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_BufferIndexRange>))] out BoxRef<Eur_BufferIndexRange> returnValue);
 
     }
 }

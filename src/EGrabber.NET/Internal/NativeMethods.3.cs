@@ -1020,6 +1020,96 @@ public static void to_box_Eur_NewBufferData__from__const_struct_Euresys_NewBuffe
             }
 
 
+public static void Eur_IoToolboxData__as__Euresys_IoToolboxData(BoxRef<Eur_IoToolboxData> ioToolboxDataBox, out nint returnValue) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_IoToolboxData__as__Euresys_IoToolboxData(ioToolboxDataBox, out returnValue));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
+public static void Eur_GenTLMemory_create__from__size_t__void_p(SizeT bufferSize, nint userPointer, out BoxRef<Eur_GenTLMemory> genTLMemoryBox) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_GenTLMemory_create__from__size_t__void_p(bufferSize, userPointer, out genTLMemoryBox));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
+public static void Eur_UserMemory_create__from__void_p__size_t__void_p(nint basePointer, SizeT size, nint userPointer, out BoxRef<Eur_UserMemory> userMemoryBox) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_UserMemory_create__from__void_p__size_t__void_p(basePointer, size, userPointer, out userMemoryBox));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
+public static void Eur_EGrabberDiscovery_create__from__Eur_EGenTL(BoxRef<Eur_EGenTL> ref_gentl, out BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_EGrabberDiscovery_create__from__Eur_EGenTL(ref_gentl, out egrabberDiscoveryBox));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
+public static void Eur_EGrabberDiscovery_discover(BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_EGrabberDiscovery_discover(egrabberDiscoveryBox));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
+public static void Eur_EGrabberDiscovery_egrabberCount(BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, out int returnValue) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_EGrabberDiscovery_egrabberCount(egrabberDiscoveryBox, out returnValue));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
+public static void Eur_EGrabberDiscovery_egrabbers__from__int(BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, int index, out BoxRef<Eur_EGrabberInfo> returnValue) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_EGrabberDiscovery_egrabbers__from__int(egrabberDiscoveryBox, index, out returnValue));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
+public static void Eur_EGrabberDiscovery_cameraCount(BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, out int returnValue) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_EGrabberDiscovery_cameraCount(egrabberDiscoveryBox, out returnValue));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
+public static void Eur_EGrabberDiscovery_cameras__from__int(BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, int index, out BoxRef<Eur_EGrabberCameraInfo> returnValue) {
+                System.Threading.Thread.BeginThreadAffinity();
+                try {
+                    EGrabberLibrary.CheckStatus(p_Eur_EGrabberDiscovery_cameras__from__int(egrabberDiscoveryBox, index, out returnValue));
+                }
+                finally {
+                    System.Threading.Thread.EndThreadAffinity();
+                }
+            }
+
         #endregion
 
         [DllImport("egrabber")]
@@ -1224,6 +1314,24 @@ public static void to_box_Eur_NewBufferData__from__const_struct_Euresys_NewBuffe
         private static extern int p_std_vector_std_string_size([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<std_vector_std_string>))] BoxRef<std_vector_std_string> vector_std_stringBox, out SizeT returnValue);
         [DllImport("egrabber")]
         private static extern int p_to_box_Eur_NewBufferData__from__const_struct_Euresys_NewBufferData_s_p(ref Euresys_NewBufferData data, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_NewBufferData>))] out BoxRef<Eur_NewBufferData> newBufferDataBox);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_IoToolboxData__as__Euresys_IoToolboxData([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_IoToolboxData>))] BoxRef<Eur_IoToolboxData> ioToolboxDataBox, out nint returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_GenTLMemory_create__from__size_t__void_p(SizeT bufferSize, nint userPointer, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_GenTLMemory>))] out BoxRef<Eur_GenTLMemory> genTLMemoryBox);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_UserMemory_create__from__void_p__size_t__void_p(nint basePointer, SizeT size, nint userPointer, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_UserMemory>))] out BoxRef<Eur_UserMemory> userMemoryBox);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_EGrabberDiscovery_create__from__Eur_EGenTL([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGenTL>))] BoxRef<Eur_EGenTL> ref_gentl, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberDiscovery>))] out BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_EGrabberDiscovery_discover([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberDiscovery>))] BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_EGrabberDiscovery_egrabberCount([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberDiscovery>))] BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, out int returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_EGrabberDiscovery_egrabbers__from__int([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberDiscovery>))] BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, int index, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberInfo>))] out BoxRef<Eur_EGrabberInfo> returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_EGrabberDiscovery_cameraCount([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberDiscovery>))] BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, out int returnValue);
+        [DllImport("egrabber")]
+        private static extern int p_Eur_EGrabberDiscovery_cameras__from__int([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberDiscovery>))] BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, int index, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberCameraInfo>))] out BoxRef<Eur_EGrabberCameraInfo> returnValue);
 
     }
 }

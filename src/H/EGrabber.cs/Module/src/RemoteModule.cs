@@ -1,6 +1,6 @@
 using Euresys.EGrabber.Internal;
 
-using URL_INFO_CMD = Euresys.EGrabber.Internal.Eur_URL_INFO_CMD;
+using URL_INFO_CMD = Euresys.EGrabber.URL_INFO_CMD;
 
 namespace Euresys.EGrabber;
 

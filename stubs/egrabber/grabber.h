@@ -1,0 +1,152 @@
+// Stand-in for the native eGrabber library (libegrabber.so): the grabber
+// (EGrabber<CallbackOnDemand>) and the feature stores of its modules. Not
+// Euresys code; simulates one system, interface 0, device 0 with its camera
+// ("Remote") and data stream 0, each module holding named GenApi-like features.
+#pragma once
+
+#include <functional>
+#include <mutex>
+#include <string>
+#include <utility>
+#include <vector>
+
+#include "core.h"
+#include "gentl.h"
+
+namespace stub {
+
+// GenApi error codes used by the feature stores.
+enum GENAPI_ERROR_CODE : int32_t {
+    GENAPI_ERR_NODE_NOT_FOUND = 2,
+    GENAPI_ERR_NO_INTERFACE = 3,
+    GENAPI_ERR_ACCESS_READ_ONLY = 4,
+    GENAPI_ERR_REGISTER_LENGTH_MISMATCH = 14,
+    GENAPI_ERR_INVALID_ENUMERATION_STRING_VALUE = 22,
+    GENAPI_ERR_PROPERTY_NOT_DEFINED = 27,
+    GENAPI_ERR_CANNOT_COERCE_TO_INTEGER = 31,
+    GENAPI_ERR_CANNOT_COERCE_TO_FLOAT = 32,
+    GENAPI_ERR_CANNOT_COERCE_TO_STRING = 33,
+    GENAPI_ERR_CANNOT_COERCE_TO_COMMAND = 35,
+    GENAPI_ERR_CANNOT_COERCE_TO_ENUMERATION = 36,
+    GENAPI_ERR_INVALID_AT_COMMAND_MATCH_SYNTAX = 44,
+    GENAPI_ERR_INT_VALUE_TOO_SMALL = 51,
+    GENAPI_ERR_INT_VALUE_TOO_LARGE = 52,
+};
+
+// ---- feature store --------------------------------------------------------
+
+enum class FeatureType { Integer, Float, String, Enumeration, Command, Register };
+const char* featureTypeName(FeatureType t);  // "Integer", "Float", ...
+
+struct Feature {
+    FeatureType type;
+    bool readOnly = false;
+    int64_t integer = 0;               // Integer value
+    int64_t min = INT64_MIN, max = INT64_MAX;  // Integer bounds
+    double number = 0;                 // Float value
+    std::string text;                  // String value, Enumeration entry
+    std::vector<std::string> entries;  // Enumeration entries
+    std::vector<char> bytes;           // Register contents (fixed length)
+    std::function<void()> onExecute;   // Command effect (may be empty)
+    bool declared = false;             // a variable declared through @action
+
+    explicit Feature(FeatureType t) : type(t) {}
+
+    static Feature integerOf(int64_t v) { Feature f{FeatureType::Integer}; f.integer = v; return f; }
+    static Feature floatOf(double v) { Feature f{FeatureType::Float}; f.number = v; return f; }
+    static Feature stringOf(std::string v) { Feature f{FeatureType::String}; f.text = std::move(v); return f; }
+    static Feature enumerationOf(std::string v, std::vector<std::string> entries) {
+        Feature f{FeatureType::Enumeration}; f.text = std::move(v); f.entries = std::move(entries); return f;
+    }
+    static Feature commandOf(std::function<void()> effect = {}) {
+        Feature f{FeatureType::Command}; f.onExecute = std::move(effect); return f;
+    }
+    static Feature registerOf(std::vector<char> bytes) { Feature f{FeatureType::Register}; f.bytes = std::move(bytes); return f; }
+    Feature&& asReadOnly() && { readOnly = true; return std::move(*this); }
+};
+
+// Answer to a "@query:" feature name (see query.h).
+struct QueryAnswer {
+    enum Kind { Integer, Text, List } kind = Text;
+    int64_t integer = 0;
+    std::string text;
+    std::vector<std::string> list;
+    std::string asString() const;  // integer in decimal, list joined with ','
+};
+
+// Features of one module, in declaration order. Feature names that are
+// "@query:..." strings are answered from the store itself. Errors are the
+// genapi_error a GenApi node map would give.
+class FeatureStore {
+public:
+    void add(std::string name, Feature f);
+    const Feature* find(const std::string& name) const;  // null if unknown
+    Feature& at(const std::string& name);                // NODE_NOT_FOUND if unknown
+    const Feature& at(const std::string& name) const;
+
+    // Fills `out` and returns true if name is a query; false otherwise.
+    bool query(const std::string& name, QueryAnswer& out) const;
+
+    int64_t getInteger(const std::string& name) const;  // Integer; integer queries
+    double getFloat(const std::string& name) const;     // Float or Integer
+    std::string getString(const std::string& name) const;  // String, Enumeration; any query
+    std::vector<std::string> getStringList(const std::string& name) const;  // list queries
+    std::vector<char> getRegister(const std::string& name) const;
+    void setInteger(const std::string& name, int64_t v);
+    void setFloat(const std::string& name, double v);
+    void setString(const std::string& name, const std::string& v);  // String, Enumeration entry
+    void setRegister(const std::string& name, const std::vector<char>& bytes);
+    void execute(const std::string& name);  // Command: runs its onExecute
+
+private:
+    Feature& writable(const std::string& name);  // at(), ACCESS_READ_ONLY if read-only
+    std::vector<std::pair<std::string, Feature>> features_;
+};
+
+// A store reached with the grabber's lock held (for one full expression).
+struct LockedStore {
+    std::unique_lock<std::mutex> lock;
+    FeatureStore& store;
+    FeatureStore* operator->() const { return &store; }
+};
+
+// ---- grabber --------------------------------------------------------------
+
+enum class Module { System, Interface, Device, Stream, Remote };
+// X(System) X(Interface) ...: for one-line exports per module.
+#define FOR_EACH_MODULE(X) X(System) X(Interface) X(Device) X(Stream) X(Remote)
+
+// Event callbacks: void cb(void* egrabberBase, void* dataBox, void* context);
+// the callback takes ownership of dataBox.
+enum class Event { NewBuffer, DataStream, IoToolbox, Cic, CxpInterface, DeviceError, CxpDevice, RemoteDevice, Count };
+using EventCallback = void (*)(void* egrabberBase, void* dataBox, void* context);
+struct CallbackSlot {
+    EventCallback function = nullptr;
+    void* context = nullptr;
+};
+
+BOX_TAG(Eur_EGrabber_CallbackOnDemand);
+struct Grabber : Counted<Eur_EGrabber_CallbackOnDemand_tag> {
+    EGenTL* gentl;
+    int32_t interfaceIndex, deviceIndex, dataStreamIndex;
+    int32_t deviceOpenFlags;
+    bool hasRemote;
+    bool open = true;
+    std::mutex mutex;
+    FeatureStore stores[5];  // by Module
+    CallbackSlot callbacks[int(Event::Count)];
+
+    Grabber(EGenTL& g, int32_t iface, int32_t dev, int32_t ds, int32_t flags, bool remoteRequired);
+    bool isOpen(Module m);                // locks
+    LockedStore module(Module m);         // locks; GC_ERR_INVALID_HANDLE if closed
+    void shutdown();                      // locks; idempotent
+    void setCallback(Event e, void* function, void* context);  // locks
+};
+
+// The grabber behind a grabber box, also where an Eur_EGrabberBase box is expected.
+inline Grabber& unboxGrabber(void* box) { return unbox<Grabber>(box); }
+
+// The store of module m of the grabber box, locked: module(box, Module::Remote)->getString(...).
+inline LockedStore module(void* box, Module m) { return unboxGrabber(box).module(m); }
+
+}  // namespace stub
