@@ -3,7 +3,7 @@ using Euresys.EGrabber.Internal;
 namespace Euresys.EGrabber
 {
     /// <summary>
-    /// Finds the grabbers and the cameras that the producer can reach.
+    /// The grabbers and the cameras that the producer reaches, found when the discovery is created.
     /// </summary>
     public sealed class EGrabberDiscovery : IInfoEnumeratorHelper, IDisposable
     {
@@ -13,23 +13,6 @@ namespace Euresys.EGrabber
         {
             GenTL = gentl;
             NativeMethods.Eur_EGrabberDiscovery_create__from__Eur_EGenTL(gentl.Box, out _discovery.Box);
-        }
-
-        /// <summary>
-        /// Looks for the grabbers and cameras; the counts and lists below describe the last discovery.
-        /// </summary>
-        public void Discover()
-        {
-            NativeMethods.Eur_EGrabberDiscovery_discover(Box);
-        }
-
-        public int EGrabberCount
-        {
-            get
-            {
-                NativeMethods.Eur_EGrabberDiscovery_egrabberCount(Box, out int count);
-                return count;
-            }
         }
 
         public int CameraCount
@@ -42,28 +25,26 @@ namespace Euresys.EGrabber
         }
 
         /// <summary>
-        /// The grabbers found, each of which an <see cref="EGrabber"/> can be created from.
-        /// </summary>
-        public IEnumerable<EGrabberInfo> EGrabbers
-        {
-            get
-            {
-                IInfoEnumeratorHelper helper = this;
-                for (var i = 0; i < helper.Count; i++)
-                {
-                    yield return helper.GetInfo(i);
-                }
-            }
-        }
-
-        /// <summary>
         /// The cameras found, each of which an <see cref="EGrabber"/> can be created from.
         /// </summary>
         public CameraInfoEnumerable Cameras => new CameraInfoEnumerable(this);
 
-        int IInfoEnumeratorHelper.Count => EGrabberCount;
+        /// <summary>
+        /// The number of grabbers found.
+        /// </summary>
+        public int Count
+        {
+            get
+            {
+                NativeMethods.Eur_EGrabberDiscovery_egrabberCount(Box, out int count);
+                return count;
+            }
+        }
 
-        EGrabberInfo IInfoEnumeratorHelper.GetInfo(int index)
+        /// <summary>
+        /// The grabber found at <paramref name="index"/>, which an <see cref="EGrabber"/> can be created from.
+        /// </summary>
+        public EGrabberInfo GetInfo(int index)
         {
             var info = new ScopedBoxRef<Eur_EGrabberInfo>();
             NativeMethods.Eur_EGrabberDiscovery_egrabbers__from__int(Box, index, out info.Box);

@@ -1060,16 +1060,6 @@ public static void Eur_EGrabberDiscovery_create__from__Eur_EGenTL(BoxRef<Eur_EGe
                 }
             }
 
-public static void Eur_EGrabberDiscovery_discover(BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox) {
-                System.Threading.Thread.BeginThreadAffinity();
-                try {
-                    EGrabberLibrary.CheckStatus(p_Eur_EGrabberDiscovery_discover(egrabberDiscoveryBox));
-                }
-                finally {
-                    System.Threading.Thread.EndThreadAffinity();
-                }
-            }
-
 public static void Eur_EGrabberDiscovery_egrabberCount(BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, out int returnValue) {
                 System.Threading.Thread.BeginThreadAffinity();
                 try {
@@ -1322,8 +1312,6 @@ public static void Eur_EGrabberDiscovery_cameras__from__int(BoxRef<Eur_EGrabberD
         private static extern int p_Eur_UserMemory_create__from__void_p__size_t__void_p(nint basePointer, SizeT size, nint userPointer, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_UserMemory>))] out BoxRef<Eur_UserMemory> userMemoryBox);
         [DllImport("egrabber")]
         private static extern int p_Eur_EGrabberDiscovery_create__from__Eur_EGenTL([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGenTL>))] BoxRef<Eur_EGenTL> ref_gentl, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberDiscovery>))] out BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox);
-        [DllImport("egrabber")]
-        private static extern int p_Eur_EGrabberDiscovery_discover([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberDiscovery>))] BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox);
         [DllImport("egrabber")]
         private static extern int p_Eur_EGrabberDiscovery_egrabberCount([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(BoxRefMarshaler<Eur_EGrabberDiscovery>))] BoxRef<Eur_EGrabberDiscovery> egrabberDiscoveryBox, out int returnValue);
         [DllImport("egrabber")]
