@@ -66,9 +66,10 @@ namespace Euresys.EGrabber
 
         internal override BufferIndexRange AnnounceAndQueue(EGrabber grabber)
         {
-            var pinned = grabber.RegisterUserPointer(GCHandle.Alloc(_buffer, GCHandleType.Pinned));
+            var pinned = GCHandle.Alloc(_buffer, GCHandleType.Pinned);
+            grabber.RegisterUserPointer(pinned);
             using var memory = new ScopedBoxRef<Eur_UserMemory>();
-            NativeMethods.Eur_UserMemory_create__from__void_p__size_t__void_p(GCHandle.FromIntPtr(pinned).AddrOfPinnedObject(), SizeT.FromLong(_buffer.Length), RegisterUserData(grabber, _userData), out memory.Box);
+            NativeMethods.Eur_UserMemory_create__from__void_p__size_t__void_p(pinned.AddrOfPinnedObject(), SizeT.FromLong(_buffer.Length), RegisterUserData(grabber, _userData), out memory.Box);
             var range = new ScopedBoxRef<Eur_BufferIndexRange>();
             NativeMethods.Eur_EGrabber_CallbackOnDemand_announceAndQueue__from__Eur_UserMemory(grabber.Box, memory, out range.Box);
             return new BufferIndexRange(range);
