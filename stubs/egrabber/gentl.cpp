@@ -7,7 +7,6 @@
 
 #include <chrono>
 #include <cstdlib>
-#include <type_traits>
 
 using namespace stub;
 
@@ -62,20 +61,6 @@ InfoValue stub::tlInfo(const EGenTL& g, int32_t cmd) {
 
 namespace {
 
-// Reads a numeric TL info as T, whose GenTL data type is `want`
-// (INFO_DATATYPE_UNKNOWN for C types GenTL has no data type for).
-template <class T>
-int getInfo(void* box, int32_t cmd, T* out, INFO_DATATYPE want) {
-    return call([&] {
-        InfoValue v = tlInfo(unbox<EGenTL>(box), cmd);
-        if (v.type != want) throw unexpected_data_type(v.type);
-        if constexpr (std::is_pointer_v<T>)
-            *need(out) = reinterpret_cast<T>(static_cast<uintptr_t>(v.number));
-        else
-            *need(out) = static_cast<T>(v.number);
-    });
-}
-
 // ---- pixel formats (PFNC) -------------------------------------------------
 
 struct PixelFormat {
@@ -90,21 +75,15 @@ const PixelFormat pixelFormats[] = {
     {"BGRa8", 0x02200017},    {"YUV422_8", 0x0210003B},
 };
 
-uint32_t pixelFormatValue(const std::string& name) {
+}  // namespace
+
+uint32_t stub::pixelFormatValue(const std::string& name) {
     for (const auto& pf : pixelFormats)
         if (name == pf.name) return pf.value;
     throw gentl_error(GC_ERR_INVALID_PARAMETER, "unknown pixel format " + name);
 }
 
-uint32_t bitsPerPixel(uint32_t value) { return (value >> 16) & 0xFF; }
-
-}  // namespace
-
-std::vector<std::string> stub::pixelFormatNames() {
-    std::vector<std::string> names;
-    for (const auto& pf : pixelFormats) names.push_back(pf.name);
-    return names;
-}
+uint32_t stub::bitsPerPixel(uint32_t value) { return (value >> 16) & 0xFF; }
 
 // ---- exports: CTI paths ---------------------------------------------------
 
@@ -129,35 +108,15 @@ EXPORT int p_Eur_EGenTL_create__from__char_p(const char* path, void** out) {
     });
 }
 
-EXPORT int p_Eur_EGenTL_gcGetInfo__as__std_string__from__TL_INFO_CMD(void* box, int32_t cmd, void** out) {
-    return call([&] {
-        InfoValue v = tlInfo(unbox<EGenTL>(box), cmd);
-        if (v.type != INFO_DATATYPE_STRING) throw unexpected_data_type(v.type);
-        emitString(out, v.text);
-    });
-}
-
 EXPORT int p_Eur_EGenTL_gcGetInfo__as__InfoCommandInfo__from__TL_INFO_CMD(void* box, int32_t cmd, void** out) {
     return call([&] { emit<Eur_InfoCommandInfo>(out, int32_t(tlInfo(unbox<EGenTL>(box), cmd).type)); });
 }
 
-#define GET_INFO(Name, T, Type)                                                              \
+#define GET_INFO(A, Name, T, Type)                                                            \
     EXPORT int p_Eur_EGenTL_gcGetInfo__as__##Name##__from__TL_INFO_CMD(void* box, int32_t cmd, T* out) { \
-        return getInfo<T>(box, cmd, out, Type);                                              \
+        return call([&] { infoAs(tlInfo(unbox<EGenTL>(box), cmd), Type, out); });             \
     }
-
-GET_INFO(int8_t, int8_t, INFO_DATATYPE_UNKNOWN)
-GET_INFO(uint8_t, uint8_t, INFO_DATATYPE_UNKNOWN)
-GET_INFO(int16_t, int16_t, INFO_DATATYPE_INT16)
-GET_INFO(uint16_t, uint16_t, INFO_DATATYPE_UINT16)
-GET_INFO(int32_t, int32_t, INFO_DATATYPE_INT32)
-GET_INFO(uint32_t, uint32_t, INFO_DATATYPE_UINT32)
-GET_INFO(int64_t, int64_t, INFO_DATATYPE_INT64)
-GET_INFO(uint64_t, uint64_t, INFO_DATATYPE_UINT64)
-GET_INFO(float, float, INFO_DATATYPE_UNKNOWN)
-GET_INFO(double, double, INFO_DATATYPE_FLOAT64)
-GET_INFO(bool8_t, uint8_t, INFO_DATATYPE_BOOL8)
-GET_INFO(void_ptr, void*, INFO_DATATYPE_PTR)
+FOR_EACH_INFO_TYPE(GET_INFO, )
 
 EXPORT int p_Eur_EGenTL_getTimestampUs(void* box, uint64_t* out) {
     return call([&] {

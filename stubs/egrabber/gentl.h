@@ -6,6 +6,7 @@
 #include <map>
 #include <mutex>
 #include <string>
+#include <type_traits>
 #include <vector>
 
 #include "core.h"
@@ -45,9 +46,36 @@ struct InfoValue {
 };
 InfoValue tlInfo(const EGenTL& g, int32_t cmd);
 
+// Reads v as a T whose GenTL data type is `want` (INFO_DATATYPE_UNKNOWN for C
+// types GenTL has no data type for); unexpected_data_type if v has another
+// type. uint64_t also reads a SIZET, int64_t a PTRDIFF (same size here).
+template <class T>
+void infoAs(const InfoValue& v, INFO_DATATYPE want, T* out) {
+    bool same = v.type == want || (want == INFO_DATATYPE_UINT64 && v.type == INFO_DATATYPE_SIZET) ||
+                (want == INFO_DATATYPE_INT64 && v.type == INFO_DATATYPE_PTRDIFF);
+    if (!same) throw unexpected_data_type(v.type);
+    if constexpr (std::is_same_v<T, void*>)
+        *need(out) = want == INFO_DATATYPE_STRING ? static_cast<Box*>(new std_string(v.text))
+                                                  : reinterpret_cast<void*>(static_cast<uintptr_t>(v.number));
+    else
+        *need(out) = static_cast<T>(v.number);
+}
+
+// X(A, Name, T, INFO_DATATYPE) for each "getInfo__as__<Name>" of an info family
+// (A is passed through); void* stands for both std_string and void_ptr.
+#define FOR_EACH_INFO_TYPE(X, A)                                                                 \
+    X(A, int8_t, int8_t, INFO_DATATYPE_UNKNOWN) X(A, uint8_t, uint8_t, INFO_DATATYPE_UNKNOWN)     \
+    X(A, int16_t, int16_t, INFO_DATATYPE_INT16) X(A, uint16_t, uint16_t, INFO_DATATYPE_UINT16)    \
+    X(A, int32_t, int32_t, INFO_DATATYPE_INT32) X(A, uint32_t, uint32_t, INFO_DATATYPE_UINT32)    \
+    X(A, int64_t, int64_t, INFO_DATATYPE_INT64) X(A, uint64_t, uint64_t, INFO_DATATYPE_UINT64)    \
+    X(A, float, float, INFO_DATATYPE_UNKNOWN) X(A, double, double, INFO_DATATYPE_FLOAT64)         \
+    X(A, bool8_t, uint8_t, INFO_DATATYPE_BOOL8) X(A, void_ptr, void*, INFO_DATATYPE_PTR)          \
+    X(A, std_string, void*, INFO_DATATYPE_STRING)
+
 constexpr int32_t TL_INFO_ID = 0;
 
-// Names of the pixel formats (PFNC) the producer knows, table order.
-std::vector<std::string> pixelFormatNames();
+// Pixel formats (PFNC) the producer knows.
+uint32_t pixelFormatValue(const std::string& name);  // GC_ERR_INVALID_PARAMETER if unknown
+uint32_t bitsPerPixel(uint32_t value);               // of a PFNC value
 
 }  // namespace stub

@@ -239,9 +239,10 @@ Grabber::Grabber(EGenTL& g, int32_t iface, int32_t dev, int32_t ds, int32_t flag
     FeatureStore& remote = stores[int(Module::Remote)];
     remote.add("Width", Feature::integerOf(640));
     remote.add("Height", Feature::integerOf(480));
-    remote.add("PixelFormat", Feature::enumerationOf("Mono8", pixelFormatNames()));
-    remote.add("AcquisitionStart", Feature::commandOf());
-    remote.add("AcquisitionStop", Feature::commandOf());
+    remote.add("PixelFormat", Feature::enumerationOf("Mono8", {"Mono8", "Mono16", "RGB8", "BGR8", "RGBa8", "BGRa8"}));
+    remote.add("AcquisitionStart", Feature::commandOf([this] { startCamera(*this); }));
+    remote.add("AcquisitionStop", Feature::commandOf([this] { stopCamera(*this); }));
+    stream = newDataStream(*this);
 }
 
 bool Grabber::isOpen(Module m) {
@@ -264,6 +265,31 @@ void Grabber::shutdown() {
 void Grabber::setCallback(Event e, void* function, void* context) {
     std::lock_guard<std::mutex> lock(mutex);
     callbacks[int(e)] = CallbackSlot{reinterpret_cast<EventCallback>(function), context};
+}
+
+InfoValue stub::moduleInfo(Grabber& g, Module m, int32_t cmd) {
+    if (m == Module::System) return tlInfo(*g.gentl, cmd);
+    if (m == Module::Stream) return streamInfo(g, cmd);
+    auto text = [](std::string s) { return InfoValue{INFO_DATATYPE_STRING, std::move(s), 0}; };
+    const std::string model = g.gentl->product.model, tlType = g.gentl->product.tlType;
+    if (m == Module::Interface) {
+        switch (cmd) {
+            case 0: return text(g.module(m)->getString("InterfaceID"));          // ID
+            case 1: return text(model + " interface " + std::to_string(g.interfaceIndex));  // DISPLAYNAME
+            case 2: return text(tlType);                                         // TLTYPE
+        }
+    } else if (m == Module::Device) {
+        switch (cmd) {
+            case 0: return text(g.module(m)->getString("DeviceID"));              // ID
+            case 1: return text("Euresys");                                       // VENDOR
+            case 2: return text(model);                                           // MODEL
+            case 3: return text(tlType);                                          // TLTYPE
+            case 4: return text(model + " device " + std::to_string(g.deviceIndex));  // DISPLAYNAME
+            case 5: return InfoValue{INFO_DATATYPE_INT32, "", 1};                 // ACCESS_STATUS: READWRITE
+            case 9: return InfoValue{INFO_DATATYPE_UINT64, "", 1000000};          // TIMESTAMP_FREQUENCY (us)
+        }
+    }
+    throw gentl_error(GC_ERR_INVALID_PARAMETER, std::string(moduleName(m)) + " has no info " + std::to_string(cmd));
 }
 
 // ---- exports --------------------------------------------------------------
@@ -292,6 +318,20 @@ FOR_EACH_MODULE(IS_OPEN)
         return call([&] { emitString(out, module(box, Module::M)->getString(str(feature))); });                   \
     }
 FOR_EACH_MODULE(GET_STRING)
+
+#define MODULE_INFO_AS(M, Name, T, Type)                                                                              \
+    EXPORT int p_Eur_EGrabber_CallbackOnDemand_getInfo__as__##Name##__on__##M##Module__from__int32_t(void* box, int32_t cmd, T* out) { \
+        return call([&] { infoAs(moduleInfo(unboxGrabber(box), Module::M, cmd), Type, out); });                                        \
+    }
+#define MODULE_INFO(M)                                                                                                                   \
+    FOR_EACH_INFO_TYPE(MODULE_INFO_AS, M)                                                                                                \
+    EXPORT int p_Eur_EGrabber_CallbackOnDemand_getInfo__as__InfoCommandInfo__on__##M##Module__from__int32_t(void* box, int32_t cmd, void** out) { \
+        return call([&] { emit<Eur_InfoCommandInfo>(out, int32_t(moduleInfo(unboxGrabber(box), Module::M, cmd).type)); });                        \
+    }
+MODULE_INFO(System)
+MODULE_INFO(Interface)
+MODULE_INFO(Device)
+MODULE_INFO(Stream)
 
 #define SET_CALLBACK(K)                                                                                                      \
     EXPORT int p_Eur_EGrabber_CallbackOnDemand_set##K##EventCallback__from__Euresys_##K##EventCallback__void_p(void* box, void* callback, void* context) { \

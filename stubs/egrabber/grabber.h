@@ -5,6 +5,7 @@
 #pragma once
 
 #include <functional>
+#include <memory>
 #include <mutex>
 #include <string>
 #include <utility>
@@ -125,6 +126,8 @@ struct CallbackSlot {
     void* context = nullptr;
 };
 
+struct DataStream;  // stream.cpp
+
 BOX_TAG(Eur_EGrabber_CallbackOnDemand);
 struct Grabber : Counted<Eur_EGrabber_CallbackOnDemand_tag> {
     EGenTL* gentl;
@@ -135,6 +138,7 @@ struct Grabber : Counted<Eur_EGrabber_CallbackOnDemand_tag> {
     std::mutex mutex;
     FeatureStore stores[5];  // by Module
     CallbackSlot callbacks[int(Event::Count)];
+    std::shared_ptr<DataStream> stream;
 
     Grabber(EGenTL& g, int32_t iface, int32_t dev, int32_t ds, int32_t flags, bool remoteRequired);
     bool isOpen(Module m);                // locks
@@ -142,6 +146,17 @@ struct Grabber : Counted<Eur_EGrabber_CallbackOnDemand_tag> {
     void shutdown();                      // locks; idempotent
     void setCallback(Event e, void* function, void* context);  // locks
 };
+
+// A *_INFO_CMD value of module m (not Remote); gentl_error if unknown.
+InfoValue moduleInfo(Grabber& g, Module m, int32_t cmd);
+
+// ---- data stream (stream.cpp) ----------------------------------------------
+
+std::shared_ptr<DataStream> newDataStream(Grabber& g);
+void startCamera(Grabber& g);  // the camera's AcquisitionStart
+void stopCamera(Grabber& g);   // the camera's AcquisitionStop
+// A STREAM_INFO_CMD value of the grabber's data stream; gentl_error if unknown.
+InfoValue streamInfo(Grabber& g, int32_t cmd);
 
 // The grabber behind a grabber box, also where an Eur_EGrabberBase box is expected.
 inline Grabber& unboxGrabber(void* box) { return unbox<Grabber>(box); }
