@@ -4,6 +4,7 @@
 // feature stores (with "@query:" answers), shutdown and event callback slots.
 #include "grabber.h"
 
+#include <algorithm>
 #include <charconv>
 
 #include "query.h"
@@ -52,9 +53,50 @@ std::string QueryAnswer::asString() const {
     return s;
 }
 
-void FeatureStore::add(std::string name, Feature f) {
-    if (find(name)) throw internal_error("feature " + name + " added twice");
+void FeatureStore::add(std::string category, std::string name, Feature f) {
+    if (find(name)) throw nodeError(GENAPI_ERR_INVALID_NODE_NAME, name);
+    f.category = std::move(category);
     features_.emplace_back(std::move(name), std::move(f));
+}
+
+void FeatureStore::describe(const std::string& moduleName) {
+    name_ = moduleName;
+    std::string xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<RegisterDescription ModelName=\"" + moduleName +
+                      "\" VendorName=\"Euresys stand-in\">\n";
+    QueryAnswer categories;
+    query(grammar::compose(grammar::queryPrefix, "categories", {grammar::allWord}), categories);
+    for (const auto& c : categories.list) {
+        xml += "  <Category Name=\"" + c + "\">";
+        for (const auto& nf : features_)
+            if (nf.second.category == c) xml += "<pFeature>" + nf.first + "</pFeature>";
+        xml += "</Category>\n";
+    }
+    for (const auto& nf : features_)
+        xml += std::string("  <") + featureTypeName(nf.second.type) + " Name=\"" + nf.first + "\"/>\n";
+    xml += "</RegisterDescription>\n";
+    port_.resize(xmlAddress);
+    port_.insert(port_.end(), xml.begin(), xml.end());
+}
+
+std::string FeatureStore::url() const {
+    char where[64];
+    snprintf(where, sizeof where, ";%llX;%zX", (unsigned long long)xmlAddress, port_.size() - xmlAddress);
+    return "local:///" + name_ + ".xml" + where;
+}
+
+InfoValue FeatureStore::urlInfo(uint32_t index, int32_t cmd) const {
+    if (index != 0) throw gentl_error(GC_ERR_INVALID_INDEX, name_ + " port has one URL");
+    auto number = [](INFO_DATATYPE t, int64_t n) { return InfoValue{t, "", n}; };
+    switch (cmd) {
+        case 0: return InfoValue{INFO_DATATYPE_STRING, url(), 0};                 // URL
+        case 1: case 3: return number(INFO_DATATYPE_INT32, 1);                     // SCHEMA_VER_MAJOR, FILE_VER_MAJOR
+        case 2: case 4: case 5: return number(INFO_DATATYPE_INT32, 0);             // SCHEMA_VER_MINOR, FILE_VER_MINOR, _SUBMINOR
+        case 7: return number(INFO_DATATYPE_UINT64, int64_t(xmlAddress));          // FILE_REGISTER_ADDRESS
+        case 8: return number(INFO_DATATYPE_UINT64, int64_t(port_.size() - xmlAddress));  // FILE_SIZE
+        case 9: return number(INFO_DATATYPE_INT32, 0);                             // SCHEME: URL_SCHEME_LOCAL
+        case 10: return InfoValue{INFO_DATATYPE_STRING, name_ + ".xml", 0};        // FILENAME
+    }
+    throw gentl_error(GC_ERR_INVALID_PARAMETER, "unknown URL_INFO_CMD " + std::to_string(cmd));
 }
 
 const Feature* FeatureStore::find(const std::string& name) const {
@@ -78,25 +120,45 @@ Feature& FeatureStore::writable(const std::string& name) {
     return f;
 }
 
+const Feature& FeatureStore::ofType(const std::string& name, FeatureType t, int32_t error) const {
+    const Feature& f = at(name);
+    if (f.type != t) throw nodeError(error, name);
+    return f;
+}
+
 bool FeatureStore::query(const std::string& name, QueryAnswer& out) const {
     grammar::Parsed q;
     if (!grammar::parseQuery(name, q)) return false;
     const std::string& k = q.kind;
     const auto& a = q.args;
     bool availableOnly = false;  // every feature of a store is available
-    if (k == "features" && a.size() == 1 && grammar::parseAvailability(a[0], availableOnly)) {
-        std::vector<std::string> names;
-        for (const auto& nf : features_) names.push_back(nf.first);
-        out = list(names);
-    } else if (k == "declared" && a.empty()) {
-        std::vector<std::string> names;
+    auto names = [&](auto keep) {
+        std::vector<std::string> v;
         for (const auto& nf : features_)
-            if (nf.second.declared) names.push_back(nf.first);
-        out = list(names);
+            if (keep(nf.second) && std::find(v.begin(), v.end(), nf.first) == v.end()) v.push_back(nf.first);
+        return list(v);
+    };
+    if (k == "attributes" && a.empty()) {
+        out = list({"features", "featuresOf", "categories", "categoriesOf", "enumEntries", "available", "readable",
+                    "writeable", "implemented", "command", "done", "interfaces", "source", "xml", "info", "declared"});
+    } else if (k == "xml" && a.empty()) {
+        out = text(std::string(port_.begin() + xmlAddress, port_.end()));
+    } else if (k == "features" && a.size() == 1 && grammar::parseAvailability(a[0], availableOnly)) {
+        out = names([](const Feature&) { return true; });
+    } else if (k == "featuresOf" && a.size() == 2 && grammar::parseAvailability(a[1], availableOnly)) {
+        out = names([&](const Feature& f) { return f.category == a[0]; });
+    } else if (k == "categories" && a.size() == 1 && grammar::parseAvailability(a[0], availableOnly)) {
+        std::vector<std::string> v;  // the categories holding features, in order of their first feature
+        for (const auto& nf : features_)
+            if (!nf.second.category.empty() && std::find(v.begin(), v.end(), nf.second.category) == v.end())
+                v.push_back(nf.second.category);
+        out = list(v);
+    } else if (k == "categoriesOf" && a.size() == 2 && grammar::parseAvailability(a[1], availableOnly)) {
+        out = list({});  // categories hold features only
+    } else if (k == "declared" && a.empty()) {
+        out = names([](const Feature& f) { return f.declared; });
     } else if (k == "enumEntries" && a.size() == 2 && grammar::parseAvailability(a[1], availableOnly)) {
-        const Feature& f = at(a[0]);
-        if (f.type != FeatureType::Enumeration) throw nodeError(GENAPI_ERR_CANNOT_COERCE_TO_ENUMERATION, a[0]);
-        out = list(f.entries);
+        out = list(ofType(a[0], FeatureType::Enumeration, GENAPI_ERR_CANNOT_COERCE_TO_ENUMERATION).entries);
     } else if (a.size() == 1 && (k == "available" || k == "implemented")) {
         out = flag(find(a[0]) != nullptr);
     } else if (a.size() == 1 && k == "readable") {
@@ -109,14 +171,20 @@ bool FeatureStore::query(const std::string& name, QueryAnswer& out) const {
         const Feature* f = find(a[0]);
         out = flag(f && f->type == FeatureType::Command);
     } else if (a.size() == 1 && k == "done") {  // commands complete at once
-        if (at(a[0]).type != FeatureType::Command) throw nodeError(GENAPI_ERR_CANNOT_COERCE_TO_COMMAND, a[0]);
+        ofType(a[0], FeatureType::Command, GENAPI_ERR_CANNOT_COERCE_TO_COMMAND);
         out = flag(true);
+    } else if (a.size() == 1 && k == "interfaces") {
+        out = list({std::string("I") + featureTypeName(at(a[0]).type)});
+    } else if (a.size() == 1 && k == "source") {  // where the value lives
+        out = text(at(a[0]).type == FeatureType::Register ? "Port" : "Node");
     } else if (k == "info" && a.size() == 2) {
         const Feature& f = at(a[0]);
+        bool integer = f.type == FeatureType::Integer;
         if (a[1] == "Type") out = text(featureTypeName(f.type));
         else if (a[1] == "Value") out = text(valueText(f, a[0]));
-        else if (a[1] == "Min" && f.type == FeatureType::Integer) out = text(std::to_string(f.min));
-        else if (a[1] == "Max" && f.type == FeatureType::Integer) out = text(std::to_string(f.max));
+        else if (a[1] == "Min" && integer) out = text(std::to_string(f.min));
+        else if (a[1] == "Max" && integer) out = text(std::to_string(f.max));
+        else if (a[1] == "Inc" && integer) out = text(std::to_string(f.inc));
         else throw genapi_error(GENAPI_ERR_PROPERTY_NOT_DEFINED, {a[0], a[1]});
     } else {
         throw nodeError(GENAPI_ERR_INVALID_AT_COMMAND_MATCH_SYNTAX, name);
@@ -130,16 +198,17 @@ int64_t FeatureStore::getInteger(const std::string& name) const {
         if (q.kind != QueryAnswer::Integer) throw nodeError(GENAPI_ERR_CANNOT_COERCE_TO_INTEGER, name);
         return q.integer;
     }
-    const Feature& f = at(name);
-    if (f.type != FeatureType::Integer) throw nodeError(GENAPI_ERR_CANNOT_COERCE_TO_INTEGER, name);
-    return f.integer;
+    const std::string suffix = ".Length";
+    size_t base = name.size() - std::min(name.size(), suffix.size());
+    if (!find(name) && name.compare(base, std::string::npos, suffix) == 0)
+        return int64_t(ofType(name.substr(0, base), FeatureType::Register, GENAPI_ERR_NO_INTERFACE).length);
+    return ofType(name, FeatureType::Integer, GENAPI_ERR_CANNOT_COERCE_TO_INTEGER).integer;
 }
 
 double FeatureStore::getFloat(const std::string& name) const {
     const Feature& f = at(name);
     if (f.type == FeatureType::Integer) return double(f.integer);
-    if (f.type != FeatureType::Float) throw nodeError(GENAPI_ERR_CANNOT_COERCE_TO_FLOAT, name);
-    return f.number;
+    return ofType(name, FeatureType::Float, GENAPI_ERR_CANNOT_COERCE_TO_FLOAT).number;
 }
 
 std::string FeatureStore::getString(const std::string& name) const {
@@ -158,10 +227,10 @@ std::vector<std::string> FeatureStore::getStringList(const std::string& name) co
     return q.list;
 }
 
-std::vector<char> FeatureStore::getRegister(const std::string& name) const {
-    const Feature& f = at(name);
-    if (f.type != FeatureType::Register) throw nodeError(GENAPI_ERR_NO_INTERFACE, name);
-    return f.bytes;
+void FeatureStore::getRegister(const std::string& name, void* data, size_t size) const {
+    const Feature& f = ofType(name, FeatureType::Register, GENAPI_ERR_NO_INTERFACE);
+    if (size != f.length) throw nodeError(GENAPI_ERR_REGISTER_LENGTH_MISMATCH, name);
+    readPort(f.address, data, size);
 }
 
 void FeatureStore::setInteger(const std::string& name, int64_t v) {
@@ -169,6 +238,7 @@ void FeatureStore::setInteger(const std::string& name, int64_t v) {
     if (f.type != FeatureType::Integer) throw nodeError(GENAPI_ERR_CANNOT_COERCE_TO_INTEGER, name);
     if (v < f.min) throw genapi_error(GENAPI_ERR_INT_VALUE_TOO_SMALL, {name, std::to_string(v)});
     if (v > f.max) throw genapi_error(GENAPI_ERR_INT_VALUE_TOO_LARGE, {name, std::to_string(v)});
+    if ((v - f.min) % f.inc) throw genapi_error(GENAPI_ERR_INVALID_INT_INCREMENT, {name, std::to_string(v)});
     f.integer = v;
 }
 
@@ -179,28 +249,61 @@ void FeatureStore::setFloat(const std::string& name, double v) {
 }
 
 void FeatureStore::setString(const std::string& name, const std::string& v) {
+    grammar::Parsed action;
+    if (grammar::parseAction(name, action)) {  // the value is a variable name
+        const std::string& k = action.kind;
+        if (k == "declareInteger") add("", v, Feature::integerOf(0));
+        else if (k == "declareFloat") add("", v, Feature::floatOf(0));
+        else if (k == "declareString") add("", v, Feature::stringOf(""));
+        else if (k == "undeclare" && at(v).declared)
+            features_.erase(std::find_if(features_.begin(), features_.end(), [&](const auto& nf) { return nf.first == v; }));
+        else throw nodeError(GENAPI_ERR_INVALID_AT_COMMAND_MATCH_SYNTAX, name + "=" + v);
+        if (k != "undeclare") at(v).declared = true;
+        return;
+    }
     Feature& f = writable(name);
     if (f.type == FeatureType::Enumeration) {
-        bool known = false;
-        for (const auto& e : f.entries) known = known || e == v;
-        if (!known) throw genapi_error(GENAPI_ERR_INVALID_ENUMERATION_STRING_VALUE, {name, v});
+        if (std::find(f.entries.begin(), f.entries.end(), v) == f.entries.end())
+            throw genapi_error(GENAPI_ERR_INVALID_ENUMERATION_STRING_VALUE, {name, v});
     } else if (f.type != FeatureType::String) {
         throw nodeError(GENAPI_ERR_CANNOT_COERCE_TO_STRING, name);
     }
     f.text = v;
 }
 
-void FeatureStore::setRegister(const std::string& name, const std::vector<char>& bytes) {
-    Feature& f = writable(name);
+void FeatureStore::setRegister(const std::string& name, const void* data, size_t size) {
+    const Feature& f = writable(name);
     if (f.type != FeatureType::Register) throw nodeError(GENAPI_ERR_NO_INTERFACE, name);
-    if (bytes.size() != f.bytes.size()) throw nodeError(GENAPI_ERR_REGISTER_LENGTH_MISMATCH, name);
-    f.bytes = bytes;
+    if (size != f.length) throw nodeError(GENAPI_ERR_REGISTER_LENGTH_MISMATCH, name);
+    writePort(f.address, data, size);
 }
 
-void FeatureStore::execute(const std::string& name) {
+std::function<void()> FeatureStore::command(const std::string& name) {
     Feature& f = writable(name);
     if (f.type != FeatureType::Command) throw nodeError(GENAPI_ERR_CANNOT_COERCE_TO_COMMAND, name);
-    if (f.onExecute) f.onExecute();
+    return f.onExecute;
+}
+
+void FeatureStore::attachEvent(uint64_t eventId, const void* data, size_t size) {
+    if (std::find(eventIds.begin(), eventIds.end(), eventId) == eventIds.end())
+        throw gentl_error(GC_ERR_INVALID_ID, name_ + " has no event " + std::to_string(eventId));
+    const char* bytes = static_cast<const char*>(data);
+    attached_.emplace_back(eventId, std::vector<char>(bytes, bytes + (data ? size : 0)));
+}
+
+void FeatureStore::checkPort(uint64_t address, size_t size) const {
+    if (address > port_.size() || size > port_.size() - address)
+        throw gentl_error(GC_ERR_INVALID_ADDRESS, name_ + " port has " + std::to_string(port_.size()) + " bytes");
+}
+
+void FeatureStore::readPort(uint64_t address, void* data, size_t size) const {
+    checkPort(address, size);
+    std::copy_n(port_.begin() + address, size, static_cast<char*>(need(data, "data")));
+}
+
+void FeatureStore::writePort(uint64_t address, const void* data, size_t size) {
+    checkPort(address, size);
+    std::copy_n(static_cast<const char*>(need(data, "data")), size, port_.begin() + address);
 }
 
 // ---- grabber --------------------------------------------------------------
@@ -210,6 +313,8 @@ namespace {
 // The simulated world: how many of each the producer has.
 constexpr int32_t interfaceCount = 1, deviceCount = 1, dataStreamCount = 1;
 constexpr bool deviceHasCamera = true;
+// GenApi event ids of the camera's events.
+constexpr uint64_t cameraAcquisitionStartEvent = 0x9001, cameraAcquisitionStopEvent = 0x9002;
 
 const char* moduleName(Module m) {
     static const char* const names[] = {"System", "Interface", "Device", "Stream", "Remote"};
@@ -232,16 +337,23 @@ Grabber::Grabber(EGenTL& g, int32_t iface, int32_t dev, int32_t ds, int32_t flag
     if (remoteRequired && !hasRemote)
         throw gentl_error(GC_ERR_NOT_AVAILABLE, "device " + std::to_string(dev) + " has no camera");
     const std::string model = g.product.model;
-    stores[int(Module::System)].add("TLID", Feature::stringOf(tlInfo(g, TL_INFO_ID).text).asReadOnly());
-    stores[int(Module::Interface)].add("InterfaceID", Feature::stringOf(model + "Interface" + std::to_string(iface)).asReadOnly());
-    stores[int(Module::Device)].add("DeviceID", Feature::stringOf(model + "Device" + std::to_string(dev)).asReadOnly());
-    stores[int(Module::Stream)].add("StreamID", Feature::stringOf("Stream" + std::to_string(ds)).asReadOnly());
+    stores[int(Module::System)].add("SystemInformation", "TLID", Feature::stringOf(tlInfo(g, TL_INFO_ID).text).asReadOnly());
+    stores[int(Module::Interface)].add("InterfaceInformation", "InterfaceID", Feature::stringOf(model + "Interface" + std::to_string(iface)).asReadOnly());
+    stores[int(Module::Device)].add("DeviceInformation", "DeviceID", Feature::stringOf(model + "Device" + std::to_string(dev)).asReadOnly());
+    stores[int(Module::Stream)].add("StreamInformation", "StreamID", Feature::stringOf("Stream" + std::to_string(ds)).asReadOnly());
     FeatureStore& remote = stores[int(Module::Remote)];
-    remote.add("Width", Feature::integerOf(640));
-    remote.add("Height", Feature::integerOf(480));
-    remote.add("PixelFormat", Feature::enumerationOf("Mono8", {"Mono8", "Mono16", "RGB8", "BGR8", "RGBa8", "BGRa8"}));
-    remote.add("AcquisitionStart", Feature::commandOf([this] { startCamera(*this); }));
-    remote.add("AcquisitionStop", Feature::commandOf([this] { stopCamera(*this); }));
+    remote.add("ImageFormatControl", "Width", Feature::integerOf(640, 8, 4096, 8));
+    remote.add("ImageFormatControl", "Height", Feature::integerOf(480, 1, 4096));
+    remote.add("ImageFormatControl", "PixelFormat", Feature::enumerationOf("Mono8", {"Mono8", "Mono16", "RGB8", "BGR8", "RGBa8", "BGRa8"}));
+    remote.add("AcquisitionControl", "AcquisitionFrameRate", Feature::floatOf(25));
+    remote.add("AcquisitionControl", "AcquisitionStart", Feature::commandOf([this] { startCamera(*this); }));
+    remote.add("AcquisitionControl", "AcquisitionStop", Feature::commandOf([this] { stopCamera(*this); }));
+    remote.add("DeviceControl", "DeviceVendorName", Feature::stringOf("Euresys stand-in").asReadOnly());
+    remote.add("DeviceControl", "DeviceModelName", Feature::stringOf("Camera" + std::to_string(dev)).asReadOnly());
+    remote.add("DeviceControl", "DeviceUserData", Feature::registerOf(0, 16));
+    remote.eventIds = {cameraAcquisitionStartEvent, cameraAcquisitionStopEvent};
+    for (Module m : {Module::System, Module::Interface, Module::Device, Module::Stream, Module::Remote})
+        stores[int(m)].describe(moduleName(m));
     stream = newDataStream(*this);
 }
 
@@ -313,11 +425,88 @@ EXPORT int p_Eur_EGrabber_CallbackOnDemand_shutdown(void* box) {
     }
 FOR_EACH_MODULE(IS_OPEN)
 
-#define GET_STRING(M)                                                                                               \
-    EXPORT int p_Eur_EGrabber_CallbackOnDemand_getString__on__##M##Module__from__const_char_p(void* box, const char* feature, void** out) { \
-        return call([&] { emitString(out, module(box, Module::M)->getString(str(feature))); });                   \
+// The feature and port exports of module M, run on its locked store S.
+#define ON(M, Name, ...) EXPORT int p_Eur_EGrabber_CallbackOnDemand_##Name##__on__##M##Module##__VA_ARGS__
+#define S(M) module(box, Module::M)
+#define MODULE_FEATURES(M)                                                                                                   \
+    ON(M, getInteger, __from__const_char_p)(void* box, const char* f, int64_t* out) {                                         \
+        return call([&] { *need(out) = S(M)->getInteger(str(f)); });                                                          \
+    }                                                                                                                         \
+    ON(M, getFloat, __from__const_char_p)(void* box, const char* f, double* out) {                                            \
+        return call([&] { *need(out) = S(M)->getFloat(str(f)); });                                                            \
+    }                                                                                                                         \
+    ON(M, getString, __from__const_char_p)(void* box, const char* f, void** out) {                                            \
+        return call([&] { emitString(out, S(M)->getString(str(f))); });                                                       \
+    }                                                                                                                         \
+    ON(M, getStringList, __from__const_char_p)(void* box, const char* f, void** out) {                                        \
+        return call([&] { emit<std_vector_std_string>(out, S(M)->getStringList(str(f))); });                                  \
+    }                                                                                                                         \
+    ON(M, setInteger, __from__const_char_p__int64_t)(void* box, const char* f, int64_t v) {                                   \
+        return call([&] { S(M)->setInteger(str(f), v); });                                                                    \
+    }                                                                                                                         \
+    ON(M, setFloat, __from__const_char_p__double)(void* box, const char* f, double v) {                                       \
+        return call([&] { S(M)->setFloat(str(f), v); });                                                                      \
+    }                                                                                                                         \
+    ON(M, setString, __from__const_char_p__const_char_p)(void* box, const char* f, const char* v) {                           \
+        return call([&] { S(M)->setString(str(f), str(v)); });                                                                \
+    }                                                                                                                         \
+    ON(M, getRegister, __from__const_char_p__void_p__size_t)(void* box, const char* f, void* data, size_t size) {             \
+        return call([&] { S(M)->getRegister(str(f), data, size); });                                                          \
+    }                                                                                                                         \
+    ON(M, setRegister, __from__const_char_p__void_p__size_t)(void* box, const char* f, void* data, size_t size) {             \
+        return call([&] { S(M)->setRegister(str(f), data, size); });                                                          \
+    }                                                                                                                         \
+    ON(M, execute, __from__const_char_p)(void* box, const char* f) {                                                          \
+        return call([&] { if (auto effect = S(M)->command(str(f))) effect(); });                                              \
+    }                                                                                                                         \
+    ON(M, attachEvent, __from__uint64_t__void_p__size_t)(void* box, uint64_t id, void* data, size_t size) {                   \
+        return call([&] { S(M)->attachEvent(id, data, size); });                                                              \
+    }                                                                                                                         \
+    ON(M, invalidate, __from__const_char_p)(void* box, const char* f) {  /* nothing is cached */                              \
+        return call([&] { S(M)->at(str(f)); });                                                                               \
+    }                                                                                                                         \
+    ON(M, gcReadPortData, __from__uint64_t__void_p__size_t)(void* box, uint64_t address, void* data, size_t size) {           \
+        return call([&] { S(M)->readPort(address, data, size); });                                                            \
+    }                                                                                                                         \
+    ON(M, gcWritePortData, __from__uint64_t__void_p__size_t)(void* box, uint64_t address, void* data, size_t size) {          \
+        return call([&] { S(M)->writePort(address, data, size); });                                                           \
+    }                                                                                                                         \
+    ON(M, gcReadPortString, __from__uint64_t__size_t)(void* box, uint64_t address, size_t size, void** out) {                 \
+        return call([&] {                                                                                                     \
+            std::string s(size, '\0');                                                                                       \
+            S(M)->readPort(address, s.data(), size);                                                                          \
+            emitString(out, s.substr(0, s.find('\0')));                                                                       \
+        });                                                                                                                   \
+    }                                                                                                                         \
+    ON(M, gcGetPortURL)(void* box, void** out) {                                                                              \
+        return call([&] { emit<std_vector_std_string>(out, std::vector<std::string>{S(M)->url()}); });                        \
+    }                                                                                                                         \
+    ON(M, gcGetNumPortURLs)(void* box, uint32_t* out) { return call([&] { S(M); *need(out) = 1; }); }                         \
+    FOR_EACH_INFO_TYPE(URL_INFO_AS, M)                                                                                        \
+    ON(M, gcGetPortURLInfo__as__InfoCommandInfo, __from__uint32_t__URL_INFO_CMD)(void* box, uint32_t i, int32_t cmd, void** out) { \
+        return call([&] { emit<Eur_InfoCommandInfo>(out, int32_t(S(M)->urlInfo(i, cmd).type)); });                            \
     }
-FOR_EACH_MODULE(GET_STRING)
+#define URL_INFO_AS(M, Name, T, Type)                                                                                        \
+    ON(M, gcGetPortURLInfo__as__##Name, __from__uint32_t__URL_INFO_CMD)(void* box, uint32_t i, int32_t cmd, T* out) {         \
+        return call([&] { infoAs(S(M)->urlInfo(i, cmd), Type, out); });                                                       \
+    }
+FOR_EACH_MODULE(MODULE_FEATURES)
+
+EXPORT int p_Eur_EGrabber_CallbackOnDemand_getWidth(void* box, uint64_t* out) {
+    return call([&] { *need(out) = uint64_t(module(box, Module::Remote)->getInteger("Width")); });
+}
+
+EXPORT int p_Eur_EGrabber_CallbackOnDemand_getHeight(void* box, uint64_t* out) {
+    return call([&] { *need(out) = uint64_t(module(box, Module::Remote)->getInteger("Height")); });
+}
+
+EXPORT int p_Eur_EGrabber_CallbackOnDemand_getPixelFormat(void* box, void** out) {
+    return call([&] { emitString(out, module(box, Module::Remote)->getString("PixelFormat")); });
+}
+
+EXPORT int p_Eur_EGrabber_CallbackOnDemand_getPayloadSize(void* box, size_t* out) {
+    return call([&] { *need(out) = size_t(streamInfo(unboxGrabber(box), 7).number); });  // STREAM_INFO_PAYLOAD_SIZE
+}
 
 #define MODULE_INFO_AS(M, Name, T, Type)                                                                              \
     EXPORT int p_Eur_EGrabber_CallbackOnDemand_getInfo__as__##Name##__on__##M##Module__from__int32_t(void* box, int32_t cmd, T* out) { \
