@@ -90,15 +90,15 @@ const PixelFormat pixelFormats[] = {
     {"BGRa8", 0x02200017},    {"YUV422_8", 0x0210003B},
 };
 
-uint32_t pixelFormatValue(const std::string& name) {
+}  // namespace
+
+uint32_t stub::pixelFormatValue(const std::string& name) {
     for (const auto& pf : pixelFormats)
         if (name == pf.name) return pf.value;
     throw gentl_error(GC_ERR_INVALID_PARAMETER, "unknown pixel format " + name);
 }
 
-uint32_t bitsPerPixel(uint32_t value) { return (value >> 16) & 0xFF; }
-
-}  // namespace
+uint32_t stub::bitsPerPixel(uint32_t value) { return (value >> 16) & 0xFF; }
 
 std::vector<std::string> stub::pixelFormatNames() {
     std::vector<std::string> names;

@@ -49,5 +49,7 @@ constexpr int32_t TL_INFO_ID = 0;
 
 // Names of the pixel formats (PFNC) the producer knows, table order.
 std::vector<std::string> pixelFormatNames();
+uint32_t pixelFormatValue(const std::string& name);  // gentl_error if unknown
+uint32_t bitsPerPixel(uint32_t value);
 
 }  // namespace stub

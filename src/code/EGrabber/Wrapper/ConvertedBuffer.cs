@@ -54,6 +54,7 @@ namespace Euresys.EGrabber
                     _gentl.ImageRelease(this.imageId);
                     this.imageId = 0;
                 }
+                _ci?.Dispose();
             }
       }
 

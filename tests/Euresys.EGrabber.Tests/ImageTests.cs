@@ -1,0 +1,96 @@
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace Euresys.EGrabber.Tests;
+
+public class ImageTests
+{
+    // A 4x3 Mono8 image, line pitch 5 (one padding byte): pixel (x, y) = 10y + x + 1.
+    static readonly byte[] Gray = Pinned(1, 2, 3, 4, 0xEE, 11, 12, 13, 14, 0xEE, 21, 22, 23, 24, 0xEE);
+    static readonly byte[] GrayPacked = { 1, 2, 3, 4, 11, 12, 13, 14, 21, 22, 23, 24 };
+    static ImageConvertInput GrayIn => In(Gray, "Mono8", 4, 3, 5);
+
+    [Fact]
+    public void ConvertsGrayAndColourWithRoiAndReversedLines()
+    {
+        using (var gentl = new EGenTL())
+        {
+            var rgb = Convert(gentl, GrayIn, "RGB8", 4, 3, 36);
+            Assert.Equal(GrayPacked.SelectMany(v => new[] { v, v, v }), rgb);
+            var mono16 = Convert(gentl, In(rgb, "RGB8", 4, 3), "Mono16", 4, 3, 24);
+            Assert.Equal(GrayPacked.Select(v => (ushort)(v * 257)), MemoryMarshal.Cast<byte, ushort>(mono16).ToArray());
+            Assert.Equal(GrayPacked, Convert(gentl, In(mono16, "Mono16", 4, 3), "Mono8", 4, 3, 12));
+
+            var bgra = Convert(gentl, In(Pinned(200, 100, 50), "RGB8", 1, 1), "BGRa8", 1, 1, 4);
+            Assert.Equal(new byte[] { 50, 100, 200, 255 }, bgra);
+            Assert.Equal(new byte[] { 124 }, Convert(gentl, In(bgra, "BGRa8", 1, 1), "Mono8", 1, 1, 1));
+
+            var roi = new ImageConvertRoi { Width = 2, Height = 2, InOffsetX = 1, InOffsetY = 1, OutOffsetX = 1 };
+            Assert.Equal(new byte[] { 0, 22, 23, 0, 12, 13 }, Convert(gentl, GrayIn, "Mono8", 3, 2, 6, IMAGE_CONVERT_OUTPUT_OPERATION.IMAGE_CONVERT_OUTPUT_OPERATION_REVERSE_Y, roi));
+        }
+        StandIn.AssertNoBoxAlive();
+    }
+
+    [Fact]
+    public void SavesRawAndBmpFilesNamedByIndex()
+    {
+        var dir = Directory.CreateTempSubdirectory().FullName;
+        using (var gentl = new EGenTL())
+        {
+            gentl.ImageSaveToDisk(GrayIn, dir + "/frame.NNN.raw", 7);
+            Assert.Equal(GrayPacked, File.ReadAllBytes(dir + "/frame.007.raw"));
+
+            gentl.ImageSaveToDisk(GrayIn, dir + "/gray.NN.bmp");
+            var bmp = File.ReadAllBytes(dir + "/gray.NN.bmp");
+            Assert.Equal((1090, "BM", 1078, 3, 8), (bmp.Length, "" + (char)bmp[0] + (char)bmp[1], BitConverter.ToInt32(bmp, 10), BitConverter.ToInt32(bmp, 22), (int)bmp[28]));
+            Assert.Equal(new byte[] { 21, 22, 23, 24 }, bmp[1078..1082]);
+
+            foreach (var (format, bits, last) in new[] { ("RGBa8", 32, 7), ("RGB8", 24, 0) })
+            {
+                gentl.ImageSaveToDisk(In(Pinned(200, 100, 50, 7), format, 1, 1), dir + "/colour.N.bmp", bits, new ImageSaveToDiskParams());
+                bmp = File.ReadAllBytes($"{dir}/colour.{bits}.bmp");
+                Assert.Equal((58, bits), (bmp.Length, (int)bmp[28]));
+                Assert.Equal(new byte[] { 50, 100, 200, (byte)last }, bmp[54..]);
+            }
+        }
+        Directory.Delete(dir, true);
+        StandIn.AssertNoBoxAlive();
+    }
+
+    [Fact]
+    public void RefusesUnknownTargetsShortOutputsAndOtherFiles()
+    {
+        using (var gentl = new EGenTL())
+        {
+            Assert.Throws<GenTLError>(() => Convert(gentl, GrayIn, "JPEG", 4, 3, 36));
+            Assert.Equal(GC_ERROR.GC_ERR_BUFFER_TOO_SMALL, Assert.Throws<GenTLError>(() => Convert(gentl, GrayIn, "RGB8", 4, 3, 35)).GcError);
+            var png = Path.GetTempPath() + "frame.png";
+            Assert.Throws<GenTLError>(() => gentl.ImageSaveToDisk(GrayIn, png));
+            Assert.False(File.Exists(png));
+        }
+        StandIn.AssertNoBoxAlive();
+    }
+
+    static byte[] Pinned(params byte[] bytes)
+    {
+        var pinned = GC.AllocateArray<byte>(bytes.Length, pinned: true);
+        bytes.CopyTo(pinned, 0);
+        return pinned;
+    }
+
+    static IntPtr Address(byte[] pinned) => Marshal.UnsafeAddrOfPinnedArrayElement(pinned, 0);
+
+    static ImageConvertInput In(byte[] pixels, string format, int width, int height, int? linePitch = null)
+        => new() { Width = width, Height = height, Pixels = Address(pixels), Format = format, LinePitch = linePitch, BufferSize = (ulong)pixels.Length };
+
+    // Converts into a new image of `size` bytes and checks the size the conversion reports.
+    static byte[] Convert(EGenTL gentl, ImageConvertInput input, string format, int width, int height, int size, IMAGE_CONVERT_OUTPUT_OPERATION operation = default, ImageConvertRoi? roi = null)
+    {
+        var pixels = Pinned(new byte[size]);
+        var output = new ImageConvertOutput { Width = width, Height = height, Pixels = Address(pixels), Format = format, Operation = operation, BufferSize = (ulong)pixels.Length };
+        if (roi is { } r) gentl.ImageConvert(input, output, r);
+        else gentl.ImageConvert(input, output);
+        Assert.Equal((ulong)pixels.Length, output.ConvertedDataSize);
+        return pixels;
+    }
+}
