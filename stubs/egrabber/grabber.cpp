@@ -1,6 +1,6 @@
 // Stand-in for the native eGrabber library (libegrabber.so): the grabber
 // (EGrabber<CallbackOnDemand>). Not Euresys code; simulates opening interface 0,
-// device 0 with its camera and data stream 0 of the producer, the modules'
+// device 0 or 1 with its camera and data stream 0 of the producer, the modules'
 // feature stores (with "@query:" answers), shutdown and event callback slots.
 #include "grabber.h"
 
@@ -310,8 +310,6 @@ void FeatureStore::writePort(uint64_t address, const void* data, size_t size) {
 
 namespace {
 
-// The simulated world: how many of each the producer has.
-constexpr int32_t interfaceCount = 1, deviceCount = 1, dataStreamCount = 1;
 constexpr bool deviceHasCamera = true;
 // GenApi event ids of the camera's events.
 constexpr uint64_t cameraAcquisitionStartEvent = 0x9001, cameraAcquisitionStopEvent = 0x9002;

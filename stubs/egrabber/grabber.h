@@ -1,6 +1,6 @@
 // Stand-in for the native eGrabber library (libegrabber.so): the grabber
 // (EGrabber<CallbackOnDemand>) and the feature stores of its modules. Not
-// Euresys code; simulates one system, interface 0, device 0 with its camera
+// Euresys code; simulates one system, interface 0, devices 0 and 1 each with its camera
 // ("Remote") and data stream 0, each module holding named GenApi-like features.
 #pragma once
 
@@ -139,6 +139,9 @@ struct LockedStore {
 };
 
 // ---- grabber --------------------------------------------------------------
+
+// The simulated world: how many of each the producer has.
+constexpr int32_t interfaceCount = 1, deviceCount = 2, dataStreamCount = 1;
 
 enum class Module { System, Interface, Device, Stream, Remote };
 // X(System) X(Interface) ...: for one-line exports per module.
