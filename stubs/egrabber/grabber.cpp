@@ -258,6 +258,7 @@ LockedStore Grabber::module(Module m) {
 }
 
 void Grabber::shutdown() {
+    closeStream(*this);
     std::lock_guard<std::mutex> lock(mutex);
     open = false;
 }

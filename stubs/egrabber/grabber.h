@@ -155,6 +155,7 @@ InfoValue moduleInfo(Grabber& g, Module m, int32_t cmd);
 std::shared_ptr<DataStream> newDataStream(Grabber& g);
 void startCamera(Grabber& g);  // the camera's AcquisitionStart
 void stopCamera(Grabber& g);   // the camera's AcquisitionStop
+void closeStream(Grabber& g);  // stops the camera thread (before the modules close)
 // A STREAM_INFO_CMD value of the grabber's data stream; gentl_error if unknown.
 InfoValue streamInfo(Grabber& g, int32_t cmd);
 
