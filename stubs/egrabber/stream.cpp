@@ -85,23 +85,29 @@ void fill(Buf& b, const Format& f, uint64_t frame) {
 
 bool acquiring(const DataStream& s) { return !s.quit && s.started && s.cameraRunning && s.framesLeft > 0; }
 
-// One camera frame (lock held): the oldest queued buffer, filled, to the output queue.
+// One camera frame (lock held): with new-buffer events enabled, the oldest queued
+// buffer, filled, to the output queue (no queued buffer: no frame); then the other events.
 void takeFrame(DataStream& s, const Format& f) {
-    if (s.input.empty()) {
+    bool toBuffer = s.enabled[newBufferKind];
+    if (toBuffer && s.input.empty()) {
         ++s.underrun;
         return;
     }
-    Buf& b = *s.input.front();
-    s.input.pop_front();
     --s.framesLeft;
-    fill(b, f, s.nextFrameId);
-    b.frameId = s.nextFrameId++;
-    b.timestamp = nowUs();
-    b.newData = true;
-    b.seq = ++s.seq;
-    b.state = Buf::Output;
-    s.output.push_back(&b);
-    ++s.delivered;
+    uint64_t frame = s.nextFrameId++, now = nowUs();
+    if (toBuffer) {
+        Buf& b = *s.input.front();
+        s.input.pop_front();
+        fill(b, f, frame);
+        b.frameId = frame;
+        b.timestamp = now;
+        b.newData = true;
+        b.seq = ++s.seq;
+        b.state = Buf::Output;
+        s.output.push_back(&b);
+        ++s.delivered;
+    }
+    frameEvents(s, frame, now);
     s.changed.notify_all();
 }
 
@@ -434,10 +440,7 @@ GRABBER(pop__from__uint64_t)(void* box, uint64_t timeout, void** out) {
         DataStream& s = ls.s;
         s.waitFor(ls.lock, timeout, [&] { return !s.output.empty() || s.popCancelled || s.quit; });
         if (s.popCancelled || s.quit) throw gentl_error(GC_ERR_ABORT, "pop cancelled");
-        Buf& b = *s.output.front();
-        unqueue(s, b);
-        s.lastEventGrabber = 0;
-        emit<Eur_NewBufferData>(out, s.eventOf(b));
+        emit<Eur_NewBufferData>(out, s.popOutput());
     });
 }
 

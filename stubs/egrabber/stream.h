@@ -38,12 +38,35 @@ struct Buf {
     std::string pixelFormat;  // empty until filled
 };
 
+// The other event kinds' data (C structs Euresys_<Kind>Data).
+struct Counters {  // IoToolbox, Cic, DataStream, CxpInterface, DeviceError, CxpDevice
+    uint64_t timestamp;
+    uint32_t numid, context1, context2, context3;
+};
+struct RemoteEvent {  // RemoteDevice
+    uint64_t timestamp;
+    uint32_t eventNs, eventId, size;
+    uint8_t data[1012];
+};
+struct Record {  // a pending event; its kind tells which data it carries
+    uint64_t seq;
+    NewBuffer buffer;
+    Counters counters;
+    RemoteEvent remote;
+};
+
+// Event kinds in EventType bit order: kind k has filter bit 1 << k.
+constexpr int newBufferKind = 0, kindCount = 8;
+
 struct DataStream {
     Grabber& grabber;
     std::mutex mutex;  // taken after the grabber's lock, never before it
     std::condition_variable changed;
     std::vector<std::unique_ptr<Buf>> buffers;  // by index; null once revoked
     std::deque<Buf*> input, output;             // input pool; output queue (new-buffer events)
+    std::deque<Record> events[kindCount];       // pending events of the other kinds
+    bool enabled[kindCount] = {true};           // new-buffer events only, at first
+    uint64_t cancelled = 0;                     // kinds whose next wait is aborted
     bool started = false, controlRemote = false, cameraRunning = false, popCancelled = false, quit = false;
     uint64_t framesLeft = 0, nextFrameId = 0, delivered = 0, underrun = 0, seq = 0;
     int32_t lastEventGrabber = -1;
@@ -63,7 +86,18 @@ struct DataStream {
     NewBuffer eventOf(const Buf& b) {
         return NewBuffer{this, const_cast<Buf*>(&b), b.userPointer, b.timestamp, static_cast<Box*>(&grabber), 0, b.index};
     }
+    // Takes the oldest new-buffer event: its buffer leaves the output queue.
+    NewBuffer popOutput() {
+        Buf& b = *output.front();
+        output.pop_front();
+        b.state = Buf::Unqueued;
+        lastEventGrabber = 0;
+        return eventOf(b);
+    }
 };
+
+// Queues an event of every other enabled kind for a frame (lock held; events.cpp).
+void frameEvents(DataStream& s, uint64_t frame, uint64_t timestamp);
 
 // The data stream of a grabber box, and its lock.
 struct LockedStream {
