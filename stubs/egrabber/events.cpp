@@ -107,14 +107,14 @@ void flushKind(DataStream& s, int kind) {
 
 // Every other enabled kind gets one event per frame: the frame's timestamp, then
 //   numid of the kind, context1 = frame number, context2 = the kind's filter bit, context3 = timestamp in ms;
-//   RemoteDevice: GenICam namespace, eventId = 0x9000 + frame number, data = the frame number (8 bytes).
+//   RemoteDevice: GenICam namespace, eventId = 0xA000 + frame number, data = the frame number (8 bytes).
 void stub::frameEvents(DataStream& s, uint64_t frame, uint64_t timestamp) {
     for (int k = 0; k < kindCount; ++k) {
         if (k == newBufferKind || !s.enabled[k]) continue;
         Record r{};
         r.seq = ++s.seq;
         r.counters = Counters{timestamp, numidOf[k], uint32_t(frame), uint32_t(1) << k, uint32_t(timestamp / 1000)};
-        r.remote = RemoteEvent{timestamp, 0, uint32_t(0x9000 + frame), sizeof frame, {}};
+        r.remote = RemoteEvent{timestamp, 0, uint32_t(0xA000 + frame), sizeof frame, {}};
         memcpy(r.remote.data, &frame, sizeof frame);
         s.events[k].push_back(r);
     }

@@ -416,7 +416,7 @@ GRABBER(start__from__uint64_t__bool8_t)(void* box, uint64_t frameCount, uint8_t 
             ls->delivered = ls->underrun = 0;
             ls->changed.notify_all();
         }
-        if (controlRemoteDevice) module(box, Module::Remote)->execute("AcquisitionStart");
+        if (controlRemoteDevice) startCamera(unboxGrabber(box));  // what the camera's AcquisitionStart does
     });
 }
 
@@ -429,7 +429,7 @@ GRABBER(stop)(void* box) {
             ls->started = false;
             ls->changed.notify_all();
         }
-        if (control) module(box, Module::Remote)->execute("AcquisitionStop");
+        if (control) stopCamera(unboxGrabber(box));  // what the camera's AcquisitionStop does
     });
 }
 

@@ -29,7 +29,7 @@ public class EventTests
             g.DisableEvent(EventType.IoToolboxData | EventType.CxpDeviceData);
             g.Start(1);
             Assert.Equal(new ulong[] { 5, 4, 3, 2, 1, 0 }, Enumerable.Range(0, 6).Select(_ => g.ProcessEvent(EventType.All, 1000)));
-            Assert.Equal(new[] { "buffer 0", "201 0", "1 0", "301 0", "401 0", "9000 8" }, seen);
+            Assert.Equal(new[] { "buffer 0", "201 0", "1 0", "301 0", "401 0", "a000 8" }, seen);
 
             g.Stop();
             g.Start(1);
@@ -75,7 +75,7 @@ public class EventTests
                 b.Push();
             }
             var remote = Assert.IsType<RemoteDeviceData>(g.PopOneOf(EventType.RemoteDeviceData, 1000).EventData);
-            Assert.Equal((0x9000u, 8u, timestamp), (remote.EventId, remote.Size, remote.Timestamp));
+            Assert.Equal((0xA000u, 8u, timestamp), (remote.EventId, remote.Size, remote.Timestamp));
             var last = g.PopOneOf(EventType.CicData | EventType.DataStreamData, 1000);
             var scan = Assert.IsType<DataStreamData>(last.EventData);
             Assert.Equal((EVENT_DATA_NUMID.EVENT_DATA_NUMID_DATASTREAM_START_OF_SCAN, timestamp, 0ul), (scan.NumId, scan.Timestamp, last.NumInQueue));
