@@ -64,7 +64,7 @@ public class ImageTests
         {
             Assert.Throws<GenTLError>(() => Convert(gentl, GrayIn, "JPEG", 4, 3, 36));
             Assert.Equal(GC_ERROR.GC_ERR_BUFFER_TOO_SMALL, Assert.Throws<GenTLError>(() => Convert(gentl, GrayIn, "RGB8", 4, 3, 35)).GcError);
-            var png = Path.GetTempPath() + "frame.png";
+            var png = Path.Combine(Directory.CreateTempSubdirectory().FullName, "frame.png");
             Assert.Throws<GenTLError>(() => gentl.ImageSaveToDisk(GrayIn, png));
             Assert.False(File.Exists(png));
         }

@@ -73,6 +73,11 @@ public class StreamTests
             Assert.Same(g, Assert.Single(g.Grabbers));
             Fails(GC_ERR_TIMEOUT, () => g.Pop(20));
             g.Stop();
+            g.Start(1, false);
+            Fails(GC_ERR_TIMEOUT, () => g.Pop(20));
+            g.Remote.Execute("AcquisitionStart");
+            using (new ScopedBuffer(g, 1000)) { }
+            g.Stop();
             g.Start();
         }
         StandIn.AssertNoBoxAlive();
