@@ -71,6 +71,59 @@ public class ImageTests
         StandIn.AssertNoBoxAlive();
     }
 
+    [Fact]
+    public void ConvertsAndSavesACapturedFrame()
+    {
+        var dir = Directory.CreateTempSubdirectory().FullName;
+        using (var gentl = new EGenTL())
+        using (var g = new EGrabber(gentl))
+        {
+            g.Remote.Set("Width", 8);
+            g.Remote.Set("Height", 2);
+            g.Remote.Set("PixelFormat", "BGR8");
+            g.ReallocBuffers(1).Dispose();
+            g.Start(1);
+            using (var frame = new ScopedBuffer(g, 1000))
+            using (var rgb = frame.Convert("RGB8"))
+            using (var bgr = rgb.Convert("BGR8"))
+            using (var corner = frame.ConvertPart(0, "RGB8", default, IMAGE_CONVERT_OUTPUT_OPERATION.IMAGE_CONVERT_OUTPUT_OPERATION_REVERSE_Y, 0, new ImageConvertRoi { Width = 2, Height = 2, InOffsetX = 3 }))
+            {
+                // the first frame's pixel (x, y) is R = x + 3y, G = R + 64, B = R + 128
+                var expected = Enumerable.Range(0, 16).SelectMany(i => new[] { i % 8 + 3 * (i / 8), i % 8 + 3 * (i / 8) + 64, i % 8 + 3 * (i / 8) + 128 }).Select(v => (byte)v).ToArray();
+                Assert.Equal((8, 2, 24, "RGB8", 48ul), (rgb.Width, rgb.Height, rgb.LinePitch, rgb.Format, rgb.BufferSize));
+                Assert.Equal(expected, Bytes(rgb.Pixels, 48));
+                var info = rgb.GetInfo();
+                Assert.Equal((8ul, 2ul, "RGB8", 24u), (info.Width, info.DeliveredHeight, info.PixelFormat, info.BitsPerPixel));
+                var frameBytes = Bytes(frame.Pixels, 48);
+                Assert.Equal(frameBytes, Bytes(bgr.Pixels, 48));
+                Assert.Equal(new byte[] { 6, 70, 134 }, Bytes(corner.Pixels, 3));
+                Assert.Equal(new byte[] { 3, 67, 131 }, Bytes(corner.Pixels + 24, 3));
+
+                byte[] gray = Pinned(new byte[16]), again = Pinned(new byte[16]);
+                Assert.Equal(16ul, frame.ConvertTo("Mono8", Address(gray), 16));
+                Assert.Equal(16ul, rgb.ConvertTo("Mono8", Address(again), 16));
+                Assert.Equal(gray, again);
+                Assert.Throws<GenTLError>(() => frame.ConvertPartTo(0, "Mono8", Address(gray), 15));
+
+                frame.SaveToDisk(dir + "/frame.NN.raw", 3);
+                Assert.Equal(frameBytes, File.ReadAllBytes(dir + "/frame.03.raw"));
+                frame.SavePartToDisk(0, dir + "/frame.bmp", -1, new ImageSaveToDiskParams());
+                rgb.SaveToDisk(dir + "/rgb.bmp");
+                Assert.Equal(File.ReadAllBytes(dir + "/frame.bmp"), File.ReadAllBytes(dir + "/rgb.bmp"));
+                Assert.Equal(54 + 48, File.ReadAllBytes(dir + "/rgb.bmp").Length);
+            }
+        }
+        Directory.Delete(dir, true);
+        StandIn.AssertNoBoxAlive();
+    }
+
+    static byte[] Bytes(IntPtr pixels, int count)
+    {
+        var bytes = new byte[count];
+        Marshal.Copy(pixels, bytes, 0, count);
+        return bytes;
+    }
+
     static byte[] Pinned(params byte[] bytes)
     {
         var pinned = GC.AllocateArray<byte>(bytes.Length, pinned: true);
