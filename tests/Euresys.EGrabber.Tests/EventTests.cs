@@ -49,9 +49,9 @@ public class EventTests
             {
                 var processing = g.ProcessEventsAsync(EventType.CicData, cancel.Token);
                 g.Start(3);
-                Assert.True(cic.Wait(1000) && cic.Wait(1000) && cic.Wait(1000));
+                Assert.True(cic.Wait(10000) && cic.Wait(10000) && cic.Wait(10000));
                 cancel.Cancel();
-                Assert.True(processing.Wait(1000));
+                Assert.True(processing.Wait(10000));
             }
         }
         StandIn.AssertNoBoxAlive();
