@@ -122,8 +122,6 @@ void stub::frameEvents(DataStream& s, uint64_t frame, uint64_t timestamp) {
 
 // ---- exports ------------------------------------------------------------------
 
-#define GRABBER(name) EXPORT int p_Eur_EGrabber_CallbackOnDemand_##name
-
 #define KIND_EXPORTS(n, Kind, numid)                                                                                  \
     EXPORT int p_Eur_getEventFilter__on__##Kind##Data(uint64_t* out) { return call([&] { *need(out) = 1u << (n - 1); }); } \
     GRABBER(enableEvent__with__##Kind##Data)(void* box) { return call([&] { setEnabled(box, n - 1, true); }); }        \

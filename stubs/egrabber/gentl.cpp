@@ -41,20 +41,19 @@ std::string ctiPath(const Product& p) { return libraryFolder() + "/" + p.file; }
 // ---- TL info --------------------------------------------------------------
 
 InfoValue stub::tlInfo(const EGenTL& g, int32_t cmd) {
-    auto text = [](std::string s) { return InfoValue{INFO_DATATYPE_STRING, std::move(s), 0}; };
     const std::string model = g.product.model;
     switch (cmd) {
-        case TL_INFO_ID: return text("Euresys" + model + "TL");  // TL_INFO_ID
-        case 1: return text("Euresys");                         // TL_INFO_VENDOR
-        case 2: return text(model);                             // TL_INFO_MODEL
-        case 3: return text("0.1.0 (stand-in)");                // TL_INFO_VERSION
-        case 4: return text(g.product.tlType);                  // TL_INFO_TLTYPE
-        case 5: return text(g.path.substr(g.path.rfind('/') + 1));  // TL_INFO_NAME
-        case 6: return text(g.path);                            // TL_INFO_PATHNAME
-        case 7: return text("Euresys " + model + " GenTL producer");  // TL_INFO_DISPLAYNAME
-        case 8: return InfoValue{INFO_DATATYPE_INT32, "", 1};   // TL_INFO_CHAR_ENCODING: UTF8
-        case 9: return InfoValue{INFO_DATATYPE_UINT32, "", 1};  // TL_INFO_GENTL_VER_MAJOR
-        case 10: return InfoValue{INFO_DATATYPE_UINT32, "", 5}; // TL_INFO_GENTL_VER_MINOR
+        case TL_INFO_ID: return infoText("Euresys" + model + "TL");  // TL_INFO_ID
+        case 1: return infoText("Euresys");                         // TL_INFO_VENDOR
+        case 2: return infoText(model);                             // TL_INFO_MODEL
+        case 3: return infoText("0.1.0 (stand-in)");                // TL_INFO_VERSION
+        case 4: return infoText(g.product.tlType);                  // TL_INFO_TLTYPE
+        case 5: return infoText(g.path.substr(g.path.rfind('/') + 1));  // TL_INFO_NAME
+        case 6: return infoText(g.path);                            // TL_INFO_PATHNAME
+        case 7: return infoText("Euresys " + model + " GenTL producer");  // TL_INFO_DISPLAYNAME
+        case 8: return infoNumber(INFO_DATATYPE_INT32, 1);   // TL_INFO_CHAR_ENCODING: UTF8
+        case 9: return infoNumber(INFO_DATATYPE_UINT32, 1);  // TL_INFO_GENTL_VER_MAJOR
+        case 10: return infoNumber(INFO_DATATYPE_UINT32, 5); // TL_INFO_GENTL_VER_MINOR
     }
     throw gentl_error(GC_ERR_INVALID_PARAMETER, "unknown TL_INFO_CMD " + std::to_string(cmd));
 }
@@ -118,11 +117,15 @@ EXPORT int p_Eur_EGenTL_gcGetInfo__as__InfoCommandInfo__from__TL_INFO_CMD(void* 
     }
 FOR_EACH_INFO_TYPE(GET_INFO, )
 
+uint64_t stub::timestampUs() {
+    auto now = std::chrono::steady_clock::now().time_since_epoch();
+    return std::chrono::duration_cast<std::chrono::microseconds>(now).count();
+}
+
 EXPORT int p_Eur_EGenTL_getTimestampUs(void* box, uint64_t* out) {
     return call([&] {
         unbox<EGenTL>(box);
-        auto now = std::chrono::steady_clock::now().time_since_epoch();
-        *need(out) = std::chrono::duration_cast<std::chrono::microseconds>(now).count();
+        *need(out) = timestampUs();
     });
 }
 

@@ -45,6 +45,11 @@ struct InfoValue {
     int64_t number;
 };
 InfoValue tlInfo(const EGenTL& g, int32_t cmd);
+inline InfoValue infoText(std::string s) { return InfoValue{INFO_DATATYPE_STRING, std::move(s), 0}; }
+inline InfoValue infoNumber(INFO_DATATYPE t, uint64_t n) { return InfoValue{t, "", int64_t(n)}; }
+
+// The producer's timestamp clock, in microseconds (EGenTL.GetTimestampUs).
+uint64_t timestampUs();
 
 // Reads v as a T whose GenTL data type is `want` (INFO_DATATYPE_UNKNOWN for C
 // types GenTL has no data type for); unexpected_data_type if v has another
@@ -77,5 +82,8 @@ constexpr int32_t TL_INFO_ID = 0;
 // Pixel formats (PFNC) the producer knows.
 uint32_t pixelFormatValue(const std::string& name);  // GC_ERR_INVALID_PARAMETER if unknown
 uint32_t bitsPerPixel(uint32_t value);               // of a PFNC value
+// Channels of the pixel formats the image routines handle, in memory order
+// ('L' gray, 'R', 'G', 'B', 'A'): "BGR" for BGR8; null for any other format (image.cpp).
+const char* pixelChannels(const std::string& pixelFormat);
 
 }  // namespace stub

@@ -63,9 +63,7 @@ void FeatureStore::describe(const std::string& moduleName) {
     name_ = moduleName;
     std::string xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<RegisterDescription ModelName=\"" + moduleName +
                       "\" VendorName=\"Euresys stand-in\">\n";
-    QueryAnswer categories;
-    query(grammar::compose(grammar::queryPrefix, "categories", {grammar::allWord}), categories);
-    for (const auto& c : categories.list) {
+    for (const auto& c : categories()) {
         xml += "  <Category Name=\"" + c + "\">";
         for (const auto& nf : features_)
             if (nf.second.category == c) xml += "<pFeature>" + nf.first + "</pFeature>";
@@ -86,17 +84,24 @@ std::string FeatureStore::url() const {
 
 InfoValue FeatureStore::urlInfo(uint32_t index, int32_t cmd) const {
     if (index != 0) throw gentl_error(GC_ERR_INVALID_INDEX, name_ + " port has one URL");
-    auto number = [](INFO_DATATYPE t, int64_t n) { return InfoValue{t, "", n}; };
     switch (cmd) {
-        case 0: return InfoValue{INFO_DATATYPE_STRING, url(), 0};                 // URL
-        case 1: case 3: return number(INFO_DATATYPE_INT32, 1);                     // SCHEMA_VER_MAJOR, FILE_VER_MAJOR
-        case 2: case 4: case 5: return number(INFO_DATATYPE_INT32, 0);             // SCHEMA_VER_MINOR, FILE_VER_MINOR, _SUBMINOR
-        case 7: return number(INFO_DATATYPE_UINT64, int64_t(xmlAddress));          // FILE_REGISTER_ADDRESS
-        case 8: return number(INFO_DATATYPE_UINT64, int64_t(port_.size() - xmlAddress));  // FILE_SIZE
-        case 9: return number(INFO_DATATYPE_INT32, 0);                             // SCHEME: URL_SCHEME_LOCAL
-        case 10: return InfoValue{INFO_DATATYPE_STRING, name_ + ".xml", 0};        // FILENAME
+        case 0: return infoText(url());                 // URL
+        case 1: case 3: return infoNumber(INFO_DATATYPE_INT32, 1);                     // SCHEMA_VER_MAJOR, FILE_VER_MAJOR
+        case 2: case 4: case 5: return infoNumber(INFO_DATATYPE_INT32, 0);             // SCHEMA_VER_MINOR, FILE_VER_MINOR, _SUBMINOR
+        case 7: return infoNumber(INFO_DATATYPE_UINT64, xmlAddress);          // FILE_REGISTER_ADDRESS
+        case 8: return infoNumber(INFO_DATATYPE_UINT64, port_.size() - xmlAddress);  // FILE_SIZE
+        case 9: return infoNumber(INFO_DATATYPE_INT32, 0);                             // SCHEME: URL_SCHEME_LOCAL
+        case 10: return infoText(name_ + ".xml");        // FILENAME
     }
     throw gentl_error(GC_ERR_INVALID_PARAMETER, "unknown URL_INFO_CMD " + std::to_string(cmd));
+}
+
+std::vector<std::string> FeatureStore::categories() const {
+    std::vector<std::string> v;  // in order of their first feature
+    for (const auto& nf : features_)
+        if (!nf.second.category.empty() && std::find(v.begin(), v.end(), nf.second.category) == v.end())
+            v.push_back(nf.second.category);
+    return v;
 }
 
 const Feature* FeatureStore::find(const std::string& name) const {
@@ -135,7 +140,7 @@ bool FeatureStore::query(const std::string& name, QueryAnswer& out) const {
     auto names = [&](auto keep) {
         std::vector<std::string> v;
         for (const auto& nf : features_)
-            if (keep(nf.second) && std::find(v.begin(), v.end(), nf.first) == v.end()) v.push_back(nf.first);
+            if (keep(nf.second)) v.push_back(nf.first);
         return list(v);
     };
     if (k == "attributes" && a.empty()) {
@@ -148,11 +153,7 @@ bool FeatureStore::query(const std::string& name, QueryAnswer& out) const {
     } else if (k == "featuresOf" && a.size() == 2 && grammar::parseAvailability(a[1], availableOnly)) {
         out = names([&](const Feature& f) { return f.category == a[0]; });
     } else if (k == "categories" && a.size() == 1 && grammar::parseAvailability(a[0], availableOnly)) {
-        std::vector<std::string> v;  // the categories holding features, in order of their first feature
-        for (const auto& nf : features_)
-            if (!nf.second.category.empty() && std::find(v.begin(), v.end(), nf.second.category) == v.end())
-                v.push_back(nf.second.category);
-        out = list(v);
+        out = list(categories());
     } else if (k == "categoriesOf" && a.size() == 2 && grammar::parseAvailability(a[1], availableOnly)) {
         out = list({});  // categories hold features only
     } else if (k == "declared" && a.empty()) {
@@ -381,23 +382,22 @@ void Grabber::setCallback(Event e, void* function, void* context) {
 InfoValue stub::moduleInfo(Grabber& g, Module m, int32_t cmd) {
     if (m == Module::System) return tlInfo(*g.gentl, cmd);
     if (m == Module::Stream) return streamInfo(g, cmd);
-    auto text = [](std::string s) { return InfoValue{INFO_DATATYPE_STRING, std::move(s), 0}; };
     const std::string model = g.gentl->product.model, tlType = g.gentl->product.tlType;
     if (m == Module::Interface) {
         switch (cmd) {
-            case 0: return text(g.module(m)->getString("InterfaceID"));          // ID
-            case 1: return text(model + " interface " + std::to_string(g.interfaceIndex));  // DISPLAYNAME
-            case 2: return text(tlType);                                         // TLTYPE
+            case 0: return infoText(g.module(m)->getString("InterfaceID"));          // ID
+            case 1: return infoText(model + " interface " + std::to_string(g.interfaceIndex));  // DISPLAYNAME
+            case 2: return infoText(tlType);                                         // TLTYPE
         }
     } else if (m == Module::Device) {
         switch (cmd) {
-            case 0: return text(g.module(m)->getString("DeviceID"));              // ID
-            case 1: return text("Euresys");                                       // VENDOR
-            case 2: return text(model);                                           // MODEL
-            case 3: return text(tlType);                                          // TLTYPE
-            case 4: return text(model + " device " + std::to_string(g.deviceIndex));  // DISPLAYNAME
-            case 5: return InfoValue{INFO_DATATYPE_INT32, "", 1};                 // ACCESS_STATUS: READWRITE
-            case 9: return InfoValue{INFO_DATATYPE_UINT64, "", 1000000};          // TIMESTAMP_FREQUENCY (us)
+            case 0: return infoText(g.module(m)->getString("DeviceID"));              // ID
+            case 1: return infoText("Euresys");                                       // VENDOR
+            case 2: return infoText(model);                                           // MODEL
+            case 3: return infoText(tlType);                                          // TLTYPE
+            case 4: return infoText(model + " device " + std::to_string(g.deviceIndex));  // DISPLAYNAME
+            case 5: return infoNumber(INFO_DATATYPE_INT32, 1);                 // ACCESS_STATUS: READWRITE
+            case 9: return infoNumber(INFO_DATATYPE_UINT64, 1000000);          // TIMESTAMP_FREQUENCY (us)
         }
     }
     throw gentl_error(GC_ERR_INVALID_PARAMETER, std::string(moduleName(m)) + " has no info " + std::to_string(cmd));

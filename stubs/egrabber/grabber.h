@@ -123,6 +123,7 @@ public:
 
 private:
     Feature& writable(const std::string& name);  // at(), ACCESS_READ_ONLY if read-only
+    std::vector<std::string> categories() const;  // the categories holding features
     const Feature& ofType(const std::string& name, FeatureType t, int32_t error) const;
     void checkPort(uint64_t address, size_t size) const;
     std::vector<std::pair<std::string, Feature>> features_;

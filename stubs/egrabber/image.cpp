@@ -46,13 +46,23 @@ struct Layout {
 };
 
 Layout layout(const char* format) {
+    std::string name = str(format);
+    const char* channels = pixelChannels(name);
+    if (!channels) throw gentl_error(GC_ERR_NOT_IMPLEMENTED, "no conversion to or from " + name);
+    return {channels, bitsPerPixel(pixelFormatValue(name)) / 8 / strlen(channels)};
+}
+
+}  // namespace
+
+const char* stub::pixelChannels(const std::string& pixelFormat) {
     static const std::pair<const char*, const char*> known[] = {
         {"Mono8", "L"}, {"Mono16", "L"}, {"RGB8", "RGB"}, {"BGR8", "BGR"}, {"RGBa8", "RGBA"}, {"BGRa8", "BGRA"}};
-    std::string name = str(format);
     for (const auto& k : known)
-        if (name == k.first) return {k.second, bitsPerPixel(pixelFormatValue(name)) / 8 / strlen(k.second)};
-    throw gentl_error(GC_ERR_NOT_IMPLEMENTED, "no conversion to or from " + name);
+        if (pixelFormat == k.first) return k.second;
+    return nullptr;
 }
+
+namespace {
 
 struct Image {
     Layout px;

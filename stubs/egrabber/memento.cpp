@@ -27,8 +27,7 @@ void logLine(const std::string& grabber, const std::string& verbosity, int kind,
     if (!path || !*path) return;
     FILE* f = std::fopen(path, "a");
     if (!f) throw gentl_error(GC_ERR_IO, std::string("cannot open the memento log ") + path);
-    long long us = std::chrono::duration_cast<std::chrono::microseconds>(Clock::now().time_since_epoch()).count();
-    std::fprintf(f, "%lld %s %s %d %s\n", us, grabber.c_str(), verbosity.c_str(), kind, what.c_str());
+    std::fprintf(f, "%llu %s %s %d %s\n", (unsigned long long)timestampUs(), grabber.c_str(), verbosity.c_str(), kind, what.c_str());
     std::fclose(f);
 }
 

@@ -30,11 +30,6 @@ struct CBufferInfo {  // C struct cBufferInfo
 
 constexpr auto framePeriod = std::chrono::milliseconds(1);
 
-uint64_t nowUs() {
-    auto now = std::chrono::steady_clock::now().time_since_epoch();
-    return std::chrono::duration_cast<std::chrono::microseconds>(now).count();
-}
-
 struct Format {
     size_t width, height;
     std::string pixelFormat;
@@ -49,21 +44,14 @@ Format cameraFormat(Grabber& g) {
 // Bytes of one frame in the camera's current size and pixel format.
 size_t payloadSize(Grabber& g) { return cameraFormat(g).bytes(); }
 
-// Channels of each pixel format in memory order (R=0, G=1, B=2, a=3; Mono: 0).
-const char* channelOrder(const std::string& pixelFormat) {
-    static const std::pair<const char*, const char*> orders[] = {
-        {"Mono8", "0"}, {"Mono16", "0"}, {"RGB8", "012"}, {"BGR8", "210"}, {"RGBa8", "0123"}, {"BGRa8", "2103"}};
-    for (const auto& o : orders)
-        if (pixelFormat == o.first) return o.second;
-    throw gentl_error(GC_ERR_INVALID_PARAMETER, "the camera cannot stream " + pixelFormat);
-}
-
 // The test pattern: channel c of pixel (x, y) of frame f holds
 //   (f + x + 3*y + 64*c) mod 2^bits    (bits per channel: 16 for Mono16, else 8; little-endian),
 // pixels row by row, channels in the order of the pixel format (BGR8: B, G, R).
 // What does not fit the buffer is cut off (the frame is then incomplete).
 void fill(Buf& b, const Format& f, uint64_t frame) {
-    const char* order = channelOrder(f.pixelFormat);
+    const char* order = pixelChannels(f.pixelFormat);
+    if (!order) throw gentl_error(GC_ERR_INVALID_PARAMETER, "the camera cannot stream " + f.pixelFormat);
+    const char* rgba = "RGBA";  // channel numbers: R 0, G 1, B 2, a 3 (gray 0)
     const size_t channels = strlen(order), sampleBytes = bitsPerPixel(pixelFormatValue(f.pixelFormat)) / 8 / channels;
     b.width = f.width;
     b.height = f.height;
@@ -75,7 +63,7 @@ void fill(Buf& b, const Format& f, uint64_t frame) {
     for (size_t y = 0; y < f.height; ++y)
         for (size_t x = 0; x < f.width; ++x)
             for (size_t c = 0; c < channels; ++c) {
-                uint64_t v = frame + x + 3 * y + 64 * uint64_t(order[c] - '0');
+                uint64_t v = frame + x + 3 * y + 64 * uint64_t(order[c] == 'L' ? 0 : strchr(rgba, order[c]) - rgba);
                 for (size_t k = 0; k < sampleBytes; ++k) {
                     if (p == end) return;
                     *p++ = char(v >> (8 * k));
@@ -94,7 +82,7 @@ void takeFrame(DataStream& s, const Format& f) {
         return;
     }
     --s.framesLeft;
-    uint64_t frame = s.nextFrameId++, now = nowUs();
+    uint64_t frame = s.nextFrameId++, now = timestampUs();
     if (toBuffer) {
         Buf& b = *s.input.front();
         s.input.pop_front();
@@ -228,29 +216,28 @@ void flush(DataStream& s, int32_t op) {
 
 // BUFFER_INFO_CMD values a buffer answers.
 InfoValue bufferInfo(DataStream& s, const Buf& b, int32_t cmd) {
-    auto n = [](INFO_DATATYPE t, uint64_t v) { return InfoValue{t, "", int64_t(v)}; };
-    auto ptr = [&](const void* p) { return n(INFO_DATATYPE_PTR, uintptr_t(p)); };
+    auto ptr = [](const void* p) { return infoNumber(INFO_DATATYPE_PTR, uintptr_t(p)); };
     switch (cmd) {
         case 0: return ptr(b.base);                                       // BASE
-        case 1: return n(INFO_DATATYPE_SIZET, b.size);                    // SIZE
+        case 1: return infoNumber(INFO_DATATYPE_SIZET, b.size);                    // SIZE
         case 2: return ptr(b.userPointer);                                // USER_PTR
-        case 3: return n(INFO_DATATYPE_UINT64, b.timestamp);              // TIMESTAMP (us)
-        case 4: return n(INFO_DATATYPE_BOOL8, b.newData);                 // NEW_DATA
-        case 5: return n(INFO_DATATYPE_BOOL8, b.state != Buf::Unqueued);  // IS_QUEUED
-        case 6: return n(INFO_DATATYPE_BOOL8, 0);                         // IS_ACQUIRING: filled at once
-        case 7: return n(INFO_DATATYPE_BOOL8, b.incomplete);              // IS_INCOMPLETE
-        case 8: return InfoValue{INFO_DATATYPE_STRING, s.grabber.gentl->product.tlType, 0};  // TLTYPE
-        case 9: return n(INFO_DATATYPE_SIZET, b.filled);                  // SIZE_FILLED
-        case 10: return n(INFO_DATATYPE_SIZET, b.width);                  // WIDTH
-        case 11: return n(INFO_DATATYPE_SIZET, b.height);                 // HEIGHT
-        case 16: return n(INFO_DATATYPE_UINT64, b.frameId);               // FRAMEID
-        case 17: return n(INFO_DATATYPE_BOOL8, b.newData);                // IMAGEPRESENT
-        case 19: return n(INFO_DATATYPE_SIZET, 1);                        // PAYLOADTYPE: PAYLOAD_TYPE_IMAGE
-        case 20: return n(INFO_DATATYPE_UINT64, b.pixelFormat.empty() ? 0 : pixelFormatValue(b.pixelFormat));  // PIXELFORMAT
-        case 22: return n(INFO_DATATYPE_SIZET, b.pitch ? b.filled / b.pitch : 0);  // DELIVERED_IMAGEHEIGHT
-        case 28: return n(INFO_DATATYPE_UINT64, b.timestamp * 1000);      // TIMESTAMP_NS
-        case 1010: return n(INFO_DATATYPE_SIZET, b.pitch);                // CUSTOM_LINE_PITCH
-        case 1028: return n(INFO_DATATYPE_UINT32, 1);                     // CUSTOM_NUM_PARTS
+        case 3: return infoNumber(INFO_DATATYPE_UINT64, b.timestamp);              // TIMESTAMP (us)
+        case 4: return infoNumber(INFO_DATATYPE_BOOL8, b.newData);                 // NEW_DATA
+        case 5: return infoNumber(INFO_DATATYPE_BOOL8, b.state != Buf::Unqueued);  // IS_QUEUED
+        case 6: return infoNumber(INFO_DATATYPE_BOOL8, 0);                         // IS_ACQUIRING: filled at once
+        case 7: return infoNumber(INFO_DATATYPE_BOOL8, b.incomplete);              // IS_INCOMPLETE
+        case 8: return infoText(s.grabber.gentl->product.tlType);  // TLTYPE
+        case 9: return infoNumber(INFO_DATATYPE_SIZET, b.filled);                  // SIZE_FILLED
+        case 10: return infoNumber(INFO_DATATYPE_SIZET, b.width);                  // WIDTH
+        case 11: return infoNumber(INFO_DATATYPE_SIZET, b.height);                 // HEIGHT
+        case 16: return infoNumber(INFO_DATATYPE_UINT64, b.frameId);               // FRAMEID
+        case 17: return infoNumber(INFO_DATATYPE_BOOL8, b.newData);                // IMAGEPRESENT
+        case 19: return infoNumber(INFO_DATATYPE_SIZET, 1);                        // PAYLOADTYPE: PAYLOAD_TYPE_IMAGE
+        case 20: return infoNumber(INFO_DATATYPE_UINT64, b.pixelFormat.empty() ? 0 : pixelFormatValue(b.pixelFormat));  // PIXELFORMAT
+        case 22: return infoNumber(INFO_DATATYPE_SIZET, b.pitch ? b.filled / b.pitch : 0);  // DELIVERED_IMAGEHEIGHT
+        case 28: return infoNumber(INFO_DATATYPE_UINT64, b.timestamp * 1000);      // TIMESTAMP_NS
+        case 1010: return infoNumber(INFO_DATATYPE_SIZET, b.pitch);                // CUSTOM_LINE_PITCH
+        case 1028: return infoNumber(INFO_DATATYPE_UINT32, 1);                     // CUSTOM_NUM_PARTS
     }
     throw gentl_error(GC_ERR_INVALID_PARAMETER, "unknown BUFFER_INFO_CMD " + std::to_string(cmd));
 }
@@ -296,34 +283,31 @@ void stub::startCamera(Grabber& g) { setCamera(g, true); }
 void stub::stopCamera(Grabber& g) { setCamera(g, false); }
 
 InfoValue stub::streamInfo(Grabber& g, int32_t cmd) {
-    auto number = [](INFO_DATATYPE t, uint64_t n) { return InfoValue{t, "", int64_t(n)}; };
     switch (cmd) {
-        case 0: return InfoValue{INFO_DATATYPE_STRING, "Stream" + std::to_string(g.dataStreamIndex), 0};  // ID
-        case 7: return number(INFO_DATATYPE_SIZET, payloadSize(g));  // PAYLOAD_SIZE
-        case 9: return number(INFO_DATATYPE_BOOL8, 1);               // DEFINES_PAYLOADSIZE
+        case 0: return infoText("Stream" + std::to_string(g.dataStreamIndex));  // ID
+        case 7: return infoNumber(INFO_DATATYPE_SIZET, payloadSize(g));  // PAYLOAD_SIZE
+        case 9: return infoNumber(INFO_DATATYPE_BOOL8, 1);               // DEFINES_PAYLOADSIZE
         case 1135:  // CUSTOM_SHOULD_REANNOUNCE_BUFFERS
         case 1136: {  // CUSTOM_SHOULD_REALLOC_BUFFERS: the payload no longer fits
             size_t payload = payloadSize(g);
             std::lock_guard<std::mutex> lock(g.stream->mutex);
-            return number(INFO_DATATYPE_BOOL8, tooSmall(*g.stream, payload));
+            return infoNumber(INFO_DATATYPE_BOOL8, tooSmall(*g.stream, payload));
         }
     }
     DataStream& s = *g.stream;
     std::lock_guard<std::mutex> lock(s.mutex);
     switch (cmd) {
-        case 1: return number(INFO_DATATYPE_UINT64, s.delivered);     // NUM_DELIVERED (since start)
-        case 2: return number(INFO_DATATYPE_UINT64, s.underrun);      // NUM_UNDERRUN (since start)
-        case 3: return number(INFO_DATATYPE_UINT64, announced(s));    // NUM_ANNOUNCED
-        case 4: return number(INFO_DATATYPE_UINT64, s.input.size());  // NUM_QUEUED: input pool
-        case 5: return number(INFO_DATATYPE_UINT64, s.output.size()); // NUM_AWAIT_DELIVERY: output queue
-        case 8: return number(INFO_DATATYPE_BOOL8, s.started);        // IS_GRABBING
+        case 1: return infoNumber(INFO_DATATYPE_UINT64, s.delivered);     // NUM_DELIVERED (since start)
+        case 2: return infoNumber(INFO_DATATYPE_UINT64, s.underrun);      // NUM_UNDERRUN (since start)
+        case 3: return infoNumber(INFO_DATATYPE_UINT64, announced(s));    // NUM_ANNOUNCED
+        case 4: return infoNumber(INFO_DATATYPE_UINT64, s.input.size());  // NUM_QUEUED: input pool
+        case 5: return infoNumber(INFO_DATATYPE_UINT64, s.output.size()); // NUM_AWAIT_DELIVERY: output queue
+        case 8: return infoNumber(INFO_DATATYPE_BOOL8, s.started);        // IS_GRABBING
     }
     throw gentl_error(GC_ERR_INVALID_PARAMETER, "unknown STREAM_INFO_CMD " + std::to_string(cmd));
 }
 
 // ---- exports: memory and buffers --------------------------------------------
-
-#define GRABBER(name) EXPORT int p_Eur_EGrabber_CallbackOnDemand_##name
 
 EXPORT int p_Eur_GenTLMemory_create__from__size_t__void_p(size_t size, void* userPointer, void** out) {
     return call([&] { emit<Eur_GenTLMemory>(out, Memory{nullptr, size, userPointer}); });

@@ -99,6 +99,9 @@ struct DataStream {
 // Queues an event of every other enabled kind for a frame (lock held; events.cpp).
 void frameEvents(DataStream& s, uint64_t frame, uint64_t timestamp);
 
+// Opens the definition of the export p_Eur_EGrabber_CallbackOnDemand_<name>.
+#define GRABBER(name) EXPORT int p_Eur_EGrabber_CallbackOnDemand_##name
+
 // The data stream of a grabber box, and its lock.
 struct LockedStream {
     DataStream& s;
