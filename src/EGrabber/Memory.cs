@@ -49,7 +49,7 @@ namespace Euresys.EGrabber
     }
 
     /// <summary>
-    /// A buffer of the caller's own: it stays pinned until the grabber revokes it or is disposed.
+    /// A buffer of the caller's own: it stays pinned until the grabber reallocates its buffers or is disposed.
     /// </summary>
     public sealed class UserMemory : Memory
     {

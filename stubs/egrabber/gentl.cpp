@@ -210,7 +210,10 @@ EXPORT int p_Eur_EGenTL_imageRelease__from__ImageId(void* box, size_t id) {
     return call([&] {
         EGenTL& g = unbox<EGenTL>(box);
         std::lock_guard<std::mutex> lock(g.poolMutex);
-        if (!g.images.erase(id)) throw client_error("unknown image id " + std::to_string(id));
+        auto image = g.images.find(id);
+        if (image == g.images.end()) throw client_error("unknown image id " + std::to_string(id));
+        g.spares.push_back(std::move(image->second));  // back to the pool, for imageAlloc or imageTrimBuffers
+        g.images.erase(image);
     });
 }
 

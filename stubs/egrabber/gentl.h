@@ -41,8 +41,9 @@ struct EGenTL : Counted<Eur_EGenTL_tag> {
 // A TL info value (TL_INFO_CMD cmd) of the producer; gentl_error if unknown.
 struct InfoValue {
     INFO_DATATYPE type;
-    std::string text;
+    std::string text;  // STRING, and the bytes of a BUFFER
     int64_t number;
+    std::vector<std::string> list;  // STRINGLIST
 };
 InfoValue tlInfo(const EGenTL& g, int32_t cmd);
 inline InfoValue infoText(std::string s) { return InfoValue{INFO_DATATYPE_STRING, std::move(s), 0}; }
@@ -54,20 +55,27 @@ uint64_t timestampUs();
 // Reads v as a T whose GenTL data type is `want` (INFO_DATATYPE_UNKNOWN for C
 // types GenTL has no data type for); unexpected_data_type if v has another
 // type. uint64_t also reads a SIZET, int64_t a PTRDIFF (same size here).
+// void* reads a STRING, BUFFER or STRINGLIST as a box, a PTR as itself.
 template <class T>
 void infoAs(const InfoValue& v, INFO_DATATYPE want, T* out) {
     bool same = v.type == want || (want == INFO_DATATYPE_UINT64 && v.type == INFO_DATATYPE_SIZET) ||
                 (want == INFO_DATATYPE_INT64 && v.type == INFO_DATATYPE_PTRDIFF);
     if (!same) throw unexpected_data_type(v.type);
-    if constexpr (std::is_same_v<T, void*>)
-        *need(out) = want == INFO_DATATYPE_STRING ? static_cast<Box*>(new std_string(v.text))
-                                                  : reinterpret_cast<void*>(static_cast<uintptr_t>(v.number));
-    else
+    if constexpr (std::is_same_v<T, void*>) {
+        if (want == INFO_DATATYPE_STRING) emitString(out, v.text);
+        else if (want == INFO_DATATYPE_BUFFER) emit<std_vector_char>(out, std::vector<char>(v.text.begin(), v.text.end()));
+        else if (want == INFO_DATATYPE_STRINGLIST) emit<std_vector_std_string>(out, v.list);
+        else *need(out) = reinterpret_cast<void*>(static_cast<uintptr_t>(v.number));
+    } else {
         *need(out) = static_cast<T>(v.number);
+    }
 }
 
 // X(A, Name, T, INFO_DATATYPE) for each "getInfo__as__<Name>" of an info family
-// (A is passed through); void* stands for both std_string and void_ptr.
+// (A is passed through); void* stands for both std_string and void_ptr. A
+// family that also reads byte[] or string[] adds their entries itself:
+// X(A, std_vector_char, void*, INFO_DATATYPE_BUFFER),
+// X(A, std_vector_std_string, void*, INFO_DATATYPE_STRINGLIST).
 #define FOR_EACH_INFO_TYPE(X, A)                                                                 \
     X(A, int8_t, int8_t, INFO_DATATYPE_UNKNOWN) X(A, uint8_t, uint8_t, INFO_DATATYPE_UNKNOWN)     \
     X(A, int16_t, int16_t, INFO_DATATYPE_INT16) X(A, uint16_t, uint16_t, INFO_DATATYPE_UINT16)    \

@@ -7,6 +7,8 @@
 #include <algorithm>
 #include <charconv>
 
+#include <openssl/sha.h>
+
 #include "query.h"
 
 using namespace stub;
@@ -88,6 +90,12 @@ InfoValue FeatureStore::urlInfo(uint32_t index, int32_t cmd) const {
         case 0: return infoText(url());                 // URL
         case 1: case 3: return infoNumber(INFO_DATATYPE_INT32, 1);                     // SCHEMA_VER_MAJOR, FILE_VER_MAJOR
         case 2: case 4: case 5: return infoNumber(INFO_DATATYPE_INT32, 0);             // SCHEMA_VER_MINOR, FILE_VER_MINOR, _SUBMINOR
+        case 6: {                                        // FILE_SHA1_HASH
+            std::string hash(SHA_DIGEST_LENGTH, '\0');
+            SHA1(reinterpret_cast<const unsigned char*>(port_.data() + xmlAddress), port_.size() - xmlAddress,
+                 reinterpret_cast<unsigned char*>(hash.data()));
+            return InfoValue{INFO_DATATYPE_BUFFER, hash, 0};
+        }
         case 7: return infoNumber(INFO_DATATYPE_UINT64, xmlAddress);          // FILE_REGISTER_ADDRESS
         case 8: return infoNumber(INFO_DATATYPE_UINT64, port_.size() - xmlAddress);  // FILE_SIZE
         case 9: return infoNumber(INFO_DATATYPE_INT32, 0);                             // SCHEME: URL_SCHEME_LOCAL
@@ -396,7 +404,8 @@ InfoValue stub::moduleInfo(Grabber& g, Module m, int32_t cmd) {
             case 2: return infoText(model);                                           // MODEL
             case 3: return infoText(tlType);                                          // TLTYPE
             case 4: return infoText(model + " device " + std::to_string(g.deviceIndex));  // DISPLAYNAME
-            case 5: return infoNumber(INFO_DATATYPE_INT32, 1);                 // ACCESS_STATUS: READWRITE
+            case 5:  // ACCESS_STATUS: OPEN_READONLY if opened DEVICE_ACCESS_READONLY, else OPEN_READWRITE
+                return infoNumber(INFO_DATATYPE_INT32, g.deviceOpenFlags == 2 ? 6 : 5);
             case 9: return infoNumber(INFO_DATATYPE_UINT64, 1000000);          // TIMESTAMP_FREQUENCY (us)
         }
     }
@@ -482,6 +491,8 @@ FOR_EACH_MODULE(IS_OPEN)
     }                                                                                                                         \
     ON(M, gcGetNumPortURLs)(void* box, uint32_t* out) { return call([&] { S(M); *need(out) = 1; }); }                         \
     FOR_EACH_INFO_TYPE(URL_INFO_AS, M)                                                                                        \
+    URL_INFO_AS(M, std_vector_char, void*, INFO_DATATYPE_BUFFER)                                                              \
+    URL_INFO_AS(M, std_vector_std_string, void*, INFO_DATATYPE_STRINGLIST)                                                    \
     ON(M, gcGetPortURLInfo__as__InfoCommandInfo, __from__uint32_t__URL_INFO_CMD)(void* box, uint32_t i, int32_t cmd, void** out) { \
         return call([&] { emit<Eur_InfoCommandInfo>(out, int32_t(S(M)->urlInfo(i, cmd).type)); });                            \
     }
@@ -513,6 +524,7 @@ EXPORT int p_Eur_EGrabber_CallbackOnDemand_getPayloadSize(void* box, size_t* out
     }
 #define MODULE_INFO(M)                                                                                                                   \
     FOR_EACH_INFO_TYPE(MODULE_INFO_AS, M)                                                                                                \
+    MODULE_INFO_AS(M, std_vector_char, void*, INFO_DATATYPE_BUFFER)                                                                      \
     EXPORT int p_Eur_EGrabber_CallbackOnDemand_getInfo__as__InfoCommandInfo__on__##M##Module__from__int32_t(void* box, int32_t cmd, void** out) { \
         return call([&] { emit<Eur_InfoCommandInfo>(out, int32_t(moduleInfo(unboxGrabber(box), Module::M, cmd).type)); });                        \
     }

@@ -482,6 +482,7 @@ GRABBER(getBufferData__from__size_t)(void* box, size_t index, void** out) {
         return call([&] { LockedStream ls(box); infoAs(bufferInfo(ls.s, at(ls.s, index), cmd), Type, out); });      \
     }
 FOR_EACH_INFO_TYPE(BUFFER_INFO, )
+BUFFER_INFO(, std_vector_char, void*, INFO_DATATYPE_BUFFER)
 
 EXPORT int p_Eur_Buffer_getInfo__as__InfoCommandInfo__from__Eur_EGrabberBase__BUFFER_INFO_CMD(void* buffer, void* grabber, int32_t cmd, void** out) {
     return call([&] {

@@ -1,3 +1,4 @@
+using System.Security.Cryptography;
 using Xunit;
 
 namespace Euresys.EGrabber.Tests;
@@ -63,6 +64,10 @@ public class ModuleTests
             Assert.Equal(640ul * 100, grabber.Stream.GetInfo<ulong>(STREAM_INFO_CMD.STREAM_INFO_PAYLOAD_SIZE));
             Assert.Equal(INFO_DATATYPE.INFO_DATATYPE_STRING, Assert.Throws<UnexpectedDataType>(() => grabber.Interface.GetInfo<int>(INTERFACE_INFO_CMD.INTERFACE_INFO_TLTYPE)).DataType);
             Assert.Throws<GenTLError>(() => grabber.Device.GetInfo<string>(DEVICE_INFO_CMD.DEVICE_INFO_CUSTOM_DEVICE_DESCRIPTION));
+            Assert.Equal(INFO_DATATYPE.INFO_DATATYPE_STRING, Assert.Throws<UnexpectedDataType>(() => grabber.System.GetInfo<byte[]>(TL_INFO_CMD.TL_INFO_ID)).DataType);
+            Assert.Equal((int)DEVICE_ACCESS_STATUS.DEVICE_ACCESS_STATUS_OPEN_READWRITE, grabber.Device.GetInfo<int>(DEVICE_INFO_CMD.DEVICE_INFO_ACCESS_STATUS));
+            using (var readOnly = new EGrabber(gentl, 0, 1, 0, DEVICE_ACCESS_FLAGS.DEVICE_ACCESS_READONLY))
+                Assert.Equal((int)DEVICE_ACCESS_STATUS.DEVICE_ACCESS_STATUS_OPEN_READONLY, readOnly.Device.GetInfo<int>(DEVICE_INFO_CMD.DEVICE_INFO_ACCESS_STATUS));
         }
         StandIn.AssertNoBoxAlive();
     }
@@ -103,6 +108,9 @@ public class ModuleTests
                 Assert.Equal(0, port.GCGetPortURLInfo<int>(0, URL_INFO_CMD.URL_INFO_SCHEME));
                 Assert.Equal(INFO_DATATYPE.INFO_DATATYPE_INT32, port.GCGetPortURLInfo<InfoCommandInfo>(0, URL_INFO_CMD.URL_INFO_FILE_VER_MAJOR).DataType);
                 Assert.Equal(port.Xml, port.GcReadPortString(address, size));
+                Assert.Equal(SHA1.HashData(port.GcReadPort(address, size)), port.GCGetPortURLInfo<byte[]>(0, URL_INFO_CMD.URL_INFO_FILE_SHA1_HASH));
+                Assert.Equal(INFO_DATATYPE.INFO_DATATYPE_BUFFER, port.GCGetPortURLInfo<InfoCommandInfo>(0, URL_INFO_CMD.URL_INFO_FILE_SHA1_HASH).DataType);
+                Assert.Equal(INFO_DATATYPE.INFO_DATATYPE_STRING, Assert.Throws<UnexpectedDataType>(() => port.GCGetPortURLInfo<string[]>(0, URL_INFO_CMD.URL_INFO_URL)).DataType);
                 Assert.Equal(GC_ERROR.GC_ERR_INVALID_ADDRESS, Assert.Throws<GenTLError>(() => port.GcReadPort(address, size + 1)).GcError);
                 Assert.Throws<UnexpectedDataType>(() => port.GCGetPortURLInfo<long>(0, URL_INFO_CMD.URL_INFO_FILENAME));
                 Assert.Equal(GC_ERROR.GC_ERR_INVALID_INDEX, Assert.Throws<GenTLError>(() => port.GCGetPortURLInfo<string>(1, URL_INFO_CMD.URL_INFO_URL)).GcError);

@@ -82,6 +82,16 @@ public class ProducerTests
         gentl.ImageRelease(firstId);
         gentl.ImageRelease(secondId);
         Assert.ThrowsAny<EGrabberError>(() => gentl.ImageRelease(firstId));
+
+        gentl.ImagePrepareBuffers(100, 1);
+        var pooled = gentl.ImageAlloc(100, out var pooledId);
+        Marshal.WriteByte(pooled, 42);
+        gentl.ImageRelease(pooledId);
+        Assert.Equal(pooled, gentl.ImageAlloc(100, out pooledId));
+        Assert.Equal(42, Marshal.ReadByte(pooled));
+        gentl.ImageRelease(pooledId);
+        gentl.ImageTrimBuffers();
+        Assert.Equal(0, Marshal.ReadByte(gentl.ImageAlloc(100, out _)));
     }
 
     [Fact]

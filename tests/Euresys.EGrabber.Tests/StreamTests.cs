@@ -102,6 +102,8 @@ public class StreamTests
                 Assert.Throws<GenTLError>(() => b.GetPartInfo(1));
                 Assert.False(b.IsGenDC());
                 Assert.Equal(1ul, g.GetBufferInfo<ulong>(1, BUFFER_INFO_FRAMEID));
+                Assert.Equal(INFO_DATATYPE.INFO_DATATYPE_UINT64, Assert.Throws<UnexpectedDataType>(() => b.GetInfo<byte[]>(BUFFER_INFO_FRAMEID)).DataType);
+                Assert.Equal(INFO_DATATYPE.INFO_DATATYPE_UINT64, Assert.Throws<UnexpectedDataType>(() => g.GetBufferInfo<byte[]>(1, BUFFER_INFO_FRAMEID)).DataType);
                 Assert.Equal((1u, PAYLOADTYPE_INFO_ID.PAYLOAD_TYPE_IMAGE), g.GetBufferNumParts(1));
                 Assert.Equal(b.GetInfo<ulong>(BUFFER_INFO_TIMESTAMP), g.GetBufferData(1).Timestamp);
                 var pixels = new byte[640 * 480];
