@@ -6,15 +6,19 @@ namespace Euresys.EGrabber
     public class ScopedBuffer : IDisposable
     {
         private readonly Buffer _buffer;
+        private bool _isDisposed;
 
         public void Dispose()
         {
+            if (_isDisposed)
+                return;
+            _isDisposed = true;
             _buffer.Push();
             _buffer.Dispose();
         }
 
         public ScopedBuffer(EGrabber grabber, TimeSpan timeout)
-            : this(grabber, (ulong)timeout.TotalMilliseconds)
+            : this(grabber, timeout == Timeout.InfiniteTimeSpan ? ulong.MaxValue : (ulong)timeout.TotalMilliseconds)
         { }
 
         public ScopedBuffer(EGrabber grabber, ulong timeout = ulong.MaxValue)

@@ -17,7 +17,7 @@ namespace Euresys.EGrabber
         /// <param name="grabber">The grabber providing the buffer.</param>
         /// <param name="timeout">The maximum waiting time until a buffer is filled by the grabber (an exception is thrown when the timeout is expired).</param>
         public Buffer(EGrabber grabber, TimeSpan timeout)
-            : this(grabber, (ulong)timeout.TotalMilliseconds)
+            : this(grabber, timeout == Timeout.InfiniteTimeSpan ? UInt64.MaxValue : (ulong)timeout.TotalMilliseconds)
         {
 
         }
@@ -123,10 +123,18 @@ namespace Euresys.EGrabber
         private ConvertedBuffer _Convert(string format, IMAGE_CONVERT_OUTPUT_CONFIG config, IMAGE_CONVERT_OUTPUT_OPERATION operation, int quality, ImageConvertInputWrapper icIn)
         {
             var bufferIn = new ConvertedBuffer(_grabber.GenTL, icIn.width, icIn.height, format, null);
-            using (ImageConvertOutputWrapper ico = new ImageConvertOutputWrapper(bufferIn.ci.width, bufferIn.ci.height, bufferIn.ci.pixels, format, config, operation, quality, bufferIn.BufferSize))
+            try
             {
-                _grabber.GenTL.ImageConvert(icIn, ico);
-                bufferIn.UpdateBufferSize(ico.ConvertedDataSize ?? bufferIn.BufferSize);
+                using (ImageConvertOutputWrapper ico = new ImageConvertOutputWrapper(bufferIn.ci.width, bufferIn.ci.height, bufferIn.ci.pixels, format, config, operation, quality, bufferIn.BufferSize))
+                {
+                    _grabber.GenTL.ImageConvert(icIn, ico);
+                    bufferIn.UpdateBufferSize(ico.ConvertedDataSize ?? bufferIn.BufferSize);
+                }
+            }
+            catch
+            {
+                bufferIn.Dispose();
+                throw;
             }
             return bufferIn;
         }
@@ -170,11 +178,19 @@ namespace Euresys.EGrabber
         private ConvertedBuffer _Convert(string format, IMAGE_CONVERT_OUTPUT_CONFIG config, IMAGE_CONVERT_OUTPUT_OPERATION operation, int quality, ImageConvertRoi roi, ImageConvertInputWrapper icIn)
         {
             var bufferIn = new ConvertedBuffer(_grabber.GenTL, icIn.width, icIn.height, format, null);
-            using (ImageConvertOutputWrapper ico = new ImageConvertOutputWrapper(bufferIn.ci.width, bufferIn.ci.height, bufferIn.ci.pixels, format, config, operation, quality, bufferIn.BufferSize))
+            try
             {
+                using (ImageConvertOutputWrapper ico = new ImageConvertOutputWrapper(bufferIn.ci.width, bufferIn.ci.height, bufferIn.ci.pixels, format, config, operation, quality, bufferIn.BufferSize))
+                {
 
-                _grabber.GenTL.ImageConvert(icIn, ico, roi.ToInternalImageConvertRoi());
-                bufferIn.UpdateBufferSize(ico.ConvertedDataSize ?? bufferIn.BufferSize);
+                    _grabber.GenTL.ImageConvert(icIn, ico, roi.ToInternalImageConvertRoi());
+                    bufferIn.UpdateBufferSize(ico.ConvertedDataSize ?? bufferIn.BufferSize);
+                }
+            }
+            catch
+            {
+                bufferIn.Dispose();
+                throw;
             }
             return bufferIn;
         }

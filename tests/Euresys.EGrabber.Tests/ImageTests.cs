@@ -111,11 +111,26 @@ public class ImageTests
                 rgb.SaveToDisk(dir + "/rgb.bmp");
                 Assert.Equal(File.ReadAllBytes(dir + "/frame.bmp"), File.ReadAllBytes(dir + "/rgb.bmp"));
                 Assert.Equal(54 + 48, File.ReadAllBytes(dir + "/rgb.bmp").Length);
+
+                // a failed conversion gives its image back to the pool; an abandoned one is left to the producer
+                IntPtr block;
+                using (var first = frame.Convert("RGB8"))
+                    block = first.Pixels;
+                Assert.Throws<GenTLError>(() => frame.Convert("Mono10"));
+                Assert.Throws<GenTLError>(() => rgb.Convert("Mono10"));
+                using (var reused = frame.Convert("RGB8"))
+                    Assert.Equal(block, reused.Pixels);
+                Abandon(frame);
             }
         }
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         Directory.Delete(dir, true);
         StandIn.AssertNoBoxAlive();
     }
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    static void Abandon(ScopedBuffer frame) => frame.Convert("RGB8");
 
     static byte[] Bytes(IntPtr pixels, int count)
     {

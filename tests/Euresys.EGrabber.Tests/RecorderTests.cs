@@ -44,6 +44,7 @@ public class RecorderTests
         {
             // The recorder closed with the library: its handle is gone, its container free.
             Assert.Throws<InvalidHandle>(recorder.Dispose);
+            library.Dispose();
             again.OpenRecorder(path, RECORDER_OPEN_MODE.READ).Dispose();
         }
         File.Delete(path);

@@ -13,6 +13,8 @@ public class StreamTests
     static (ulong, ulong) Queues(EGrabber g) => (Info(g, STREAM_INFO_NUM_QUEUED), Info(g, STREAM_INFO_NUM_AWAIT_DELIVERY));
     static void Fails(GC_ERROR error, System.Action action) => Assert.Equal(error, Assert.Throws<GenTLError>(action).GcError);
 
+    static void StartCameraLater(EGrabber g) => Task.Delay(50).ContinueWith(_ => g.Remote.Execute("AcquisitionStart"));
+
     [Fact]
     public void AnnouncesQueuesFlushesAndRevokesBuffers()
     {
@@ -66,7 +68,10 @@ public class StreamTests
                 frame0.Push();
             }
             using (var frame1 = new ScopedBuffer(g, 1000))
+            {
                 Assert.Equal("gentl", frame1.UserData);
+                frame1.Dispose();
+            }
             using (var frame2 = new Buffer(g, 1000))
                 Assert.Equal(3, mine[1]);
             Assert.Equal((0, 3ul), (g.LastEventGrabberIndex, Info(g, STREAM_INFO_NUM_DELIVERED)));
@@ -75,8 +80,13 @@ public class StreamTests
             g.Stop();
             g.Start(1, false);
             Fails(GC_ERR_TIMEOUT, () => g.Pop(20));
-            g.Remote.Execute("AcquisitionStart");
-            using (new ScopedBuffer(g, 1000)) { }
+            StartCameraLater(g);
+            using (new ScopedBuffer(g, Timeout.InfiniteTimeSpan)) { }
+            g.Stop();
+            g.Start(1, false);
+            StartCameraLater(g);
+            using (var late = new Buffer(g, Timeout.InfiniteTimeSpan))
+                late.Push();
             g.Stop();
             g.Start();
         }

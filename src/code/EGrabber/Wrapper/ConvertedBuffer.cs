@@ -49,7 +49,7 @@ namespace Euresys.EGrabber
         protected virtual void Dispose(bool disposing) {
             if (System.Threading.Interlocked.CompareExchange(ref this._isDisposed, 1, 0) == 0)
             {
-                if (imageId > 0)
+                if (disposing && imageId > 0)
                 {
                     _gentl.ImageRelease(this.imageId);
                     this.imageId = 0;
@@ -66,18 +66,26 @@ namespace Euresys.EGrabber
         public ConvertedBuffer Convert(string format, IMAGE_CONVERT_OUTPUT_CONFIG config=IMAGE_CONVERT_OUTPUT_CONFIG.IMAGE_CONVERT_OUTPUT_CONFIG_DEFAULT, IMAGE_CONVERT_OUTPUT_OPERATION operation=IMAGE_CONVERT_OUTPUT_OPERATION.IMAGE_CONVERT_OUTPUT_OPERATION_COPY, int quality=0)
         {
             var convertedBuffer = new ConvertedBuffer(this._gentl, this.ci.width, this.ci.height, format);
-            using (var co = new ImageConvertOutputWrapper(convertedBuffer.ci.width,
-                                                          convertedBuffer.ci.height,
-                                                          convertedBuffer.ci.pixels,
-                                                          format,
-                                                          config,
-                                                          operation,
-                                                          quality,
-                                                          convertedBuffer.BufferSize)
-                  )
+            try
             {
-                _gentl.ImageConvert(this.ci, co);
-                convertedBuffer.UpdateBufferSize(co.ConvertedDataSize ?? convertedBuffer.BufferSize);
+                using (var co = new ImageConvertOutputWrapper(convertedBuffer.ci.width,
+                                                              convertedBuffer.ci.height,
+                                                              convertedBuffer.ci.pixels,
+                                                              format,
+                                                              config,
+                                                              operation,
+                                                              quality,
+                                                              convertedBuffer.BufferSize)
+                      )
+                {
+                    _gentl.ImageConvert(this.ci, co);
+                    convertedBuffer.UpdateBufferSize(co.ConvertedDataSize ?? convertedBuffer.BufferSize);
+                }
+            }
+            catch
+            {
+                convertedBuffer.Dispose();
+                throw;
             }
             return convertedBuffer;
         }
@@ -102,18 +110,26 @@ namespace Euresys.EGrabber
         public ConvertedBuffer Convert(string format, IMAGE_CONVERT_OUTPUT_CONFIG config, IMAGE_CONVERT_OUTPUT_OPERATION operation, int quality, ImageConvertRoi roi)
         {
             var convertedBuffer = new ConvertedBuffer(this._gentl, this.ci.width, this.ci.height, format);
-            using (var co = new ImageConvertOutputWrapper(convertedBuffer.ci.width,
-                                                          convertedBuffer.ci.height,
-                                                          convertedBuffer.ci.pixels,
-                                                          format,
-                                                          config,
-                                                          operation,
-                                                          quality,
-                                                          convertedBuffer.BufferSize)
-                  )
+            try
             {
-                _gentl.ImageConvert(this.ci, co, roi.ToInternalImageConvertRoi());
-                convertedBuffer.UpdateBufferSize(co.ConvertedDataSize ?? convertedBuffer.BufferSize);
+                using (var co = new ImageConvertOutputWrapper(convertedBuffer.ci.width,
+                                                              convertedBuffer.ci.height,
+                                                              convertedBuffer.ci.pixels,
+                                                              format,
+                                                              config,
+                                                              operation,
+                                                              quality,
+                                                              convertedBuffer.BufferSize)
+                      )
+                {
+                    _gentl.ImageConvert(this.ci, co, roi.ToInternalImageConvertRoi());
+                    convertedBuffer.UpdateBufferSize(co.ConvertedDataSize ?? convertedBuffer.BufferSize);
+                }
+            }
+            catch
+            {
+                convertedBuffer.Dispose();
+                throw;
             }
             return convertedBuffer;
         }

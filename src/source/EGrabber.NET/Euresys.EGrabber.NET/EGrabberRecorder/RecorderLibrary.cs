@@ -70,6 +70,8 @@ namespace Euresys.EGrabberRecorder
 
     public sealed class RecorderLibrary : IDisposable
     {
+        private int _isClosed;
+
         /// <summary>
         /// Creates a RecorderLibrary.
         /// </summary>
@@ -86,7 +88,10 @@ namespace Euresys.EGrabberRecorder
         /// </summary>
         private void CloseLibrary()
         {
-            NativeMethods.RecorderCloseLib();
+            if (System.Threading.Interlocked.Exchange(ref _isClosed, 1) == 0)
+            {
+                NativeMethods.RecorderCloseLib();
+            }
         }
         public void Dispose()
         {
