@@ -38,6 +38,8 @@ namespace Euresys.EGrabber.Internal
             if (libInfo.envPath == null)
             {
               libInfo.envPath = Environment.GetEnvironmentVariable($"EURESYS_EGRABBER_LIB64");
+              // EURESYS_EGRABBER_LIB64 may name the egrabber library itself: look beside it
+              libInfo.envPath = File.Exists(libInfo.envPath) ? Path.GetDirectoryName(libInfo.envPath) : libInfo.envPath;
             }
 
             if (OperatingSystem.IsWindows())
