@@ -13,7 +13,12 @@ public class StreamTests
     static (ulong, ulong) Queues(EGrabber g) => (Info(g, STREAM_INFO_NUM_QUEUED), Info(g, STREAM_INFO_NUM_AWAIT_DELIVERY));
     static void Fails(GC_ERROR error, System.Action action) => Assert.Equal(error, Assert.Throws<GenTLError>(action).GcError);
 
-    static void StartCameraLater(EGrabber g) => Task.Delay(50).ContinueWith(_ => g.Remote.Execute("AcquisitionStart"));
+    // Runs pop while the camera starts 50 ms later, and waits for that start.
+    static void PopsWhileTheCameraStartsLater(EGrabber g, System.Action pop)
+    {
+        var camera = Task.Delay(50).ContinueWith(_ => g.Remote.Execute("AcquisitionStart"));
+        try { pop(); } finally { camera.Wait(); }
+    }
 
     [Fact]
     public void AnnouncesQueuesFlushesAndRevokesBuffers()
@@ -80,13 +85,11 @@ public class StreamTests
             g.Stop();
             g.Start(1, false);
             Fails(GC_ERR_TIMEOUT, () => g.Pop(20));
-            StartCameraLater(g);
-            using (new ScopedBuffer(g, Timeout.InfiniteTimeSpan)) { }
+            PopsWhileTheCameraStartsLater(g, () => { using (new ScopedBuffer(g, Timeout.InfiniteTimeSpan)) { } });
             g.Stop();
+            g.Remote.Execute("AcquisitionStop");
             g.Start(1, false);
-            StartCameraLater(g);
-            using (var late = new Buffer(g, Timeout.InfiniteTimeSpan))
-                late.Push();
+            PopsWhileTheCameraStartsLater(g, () => { using (var late = new Buffer(g, Timeout.InfiniteTimeSpan)) late.Push(); });
             g.Stop();
             g.Start();
         }
