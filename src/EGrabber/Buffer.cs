@@ -18,7 +18,7 @@ namespace Euresys.EGrabber
         }
 
         public ScopedBuffer(EGrabber grabber, TimeSpan timeout)
-            : this(grabber, timeout == Timeout.InfiniteTimeSpan ? ulong.MaxValue : (ulong)timeout.TotalMilliseconds)
+            : this(new Buffer(grabber, timeout))
         { }
 
         public ScopedBuffer(EGrabber grabber, ulong timeout = ulong.MaxValue)
