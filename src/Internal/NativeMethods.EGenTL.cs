@@ -9,7 +9,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__uint16_t__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__uint16_t__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -22,7 +22,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__uint32_t__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__uint32_t__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -35,7 +35,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__uint64_t__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__uint64_t__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -48,7 +48,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__double__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__double__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -61,7 +61,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__float__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__float__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -74,7 +74,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__uint8_t_ptr__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__uint8_t_ptr__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -87,7 +87,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__std_string__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__std_string__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -100,7 +100,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__void_ptr__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__void_ptr__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -113,7 +113,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__std_vector_char__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__std_vector_char__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -126,7 +126,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__std_vector_std_string__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__std_vector_std_string__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -139,7 +139,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__bool8_t__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__bool8_t__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -152,7 +152,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__char_ptr__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__char_ptr__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -165,7 +165,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__InfoCommandInfo__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetInfo__as__InfoCommandInfo__from__IF_HANDLE__INTERFACE_INFO_CMD(egentlBox, ifh, cmd, out returnValue));
             }
             finally
             {
@@ -178,7 +178,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetNumDevices__from__IF_HANDLE(egentlBox, ifh, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetNumDevices__from__IF_HANDLE(egentlBox, ifh, out returnValue));
             }
             finally
             {
@@ -191,7 +191,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceID__from__IF_HANDLE__uint32_t(egentlBox, ifh, index, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceID__from__IF_HANDLE__uint32_t(egentlBox, ifh, index, out returnValue));
             }
             finally
             {
@@ -204,7 +204,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifUpdateDeviceList__from__IF_HANDLE__uint64_t(egentlBox, ifh, timeout, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifUpdateDeviceList__from__IF_HANDLE__uint64_t(egentlBox, ifh, timeout, out returnValue));
             }
             finally
             {
@@ -217,7 +217,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifUpdateDeviceList__from__IF_HANDLE(egentlBox, ifh, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifUpdateDeviceList__from__IF_HANDLE(egentlBox, ifh, out returnValue));
             }
             finally
             {
@@ -230,7 +230,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__size_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__size_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -243,7 +243,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__int8_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__int8_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -256,7 +256,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__int16_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__int16_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -269,7 +269,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__int32_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__int32_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -282,7 +282,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__int64_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__int64_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -295,7 +295,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint8_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint8_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -308,7 +308,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint16_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint16_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -321,7 +321,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint32_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint32_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -334,7 +334,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint64_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint64_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -347,7 +347,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__double__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__double__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -360,7 +360,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__float__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__float__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -373,7 +373,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint8_t_ptr__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__uint8_t_ptr__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -386,7 +386,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__std_string__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__std_string__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -399,7 +399,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__void_ptr__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__void_ptr__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -412,7 +412,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__std_vector_char__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__std_vector_char__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -425,7 +425,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__std_vector_std_string__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__std_vector_std_string__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -438,7 +438,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__bool8_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__bool8_t__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -451,7 +451,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__char_ptr__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__char_ptr__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -464,7 +464,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__InfoCommandInfo__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifGetDeviceInfo__as__InfoCommandInfo__from__IF_HANDLE__const_char_p__DEVICE_INFO_CMD(egentlBox, ifh, devID, cmd, out returnValue));
             }
             finally
             {
@@ -477,7 +477,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifOpenDevice__from__IF_HANDLE__const_char_p__DEVICE_ACCESS_FLAGS(egentlBox, ifh, devID, flags, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifOpenDevice__from__IF_HANDLE__const_char_p__DEVICE_ACCESS_FLAGS(egentlBox, ifh, devID, flags, out returnValue));
             }
             finally
             {
@@ -490,7 +490,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifOpenDevice__from__IF_HANDLE__const_char_p(egentlBox, ifh, devID, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_ifOpenDevice__from__IF_HANDLE__const_char_p(egentlBox, ifh, devID, out returnValue));
             }
             finally
             {
@@ -503,7 +503,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetPort__from__DEV_HANDLE(egentlBox, devh, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetPort__from__DEV_HANDLE(egentlBox, devh, out returnValue));
             }
             finally
             {
@@ -516,7 +516,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetNumDataStreams__from__DEV_HANDLE(egentlBox, devh, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetNumDataStreams__from__DEV_HANDLE(egentlBox, devh, out returnValue));
             }
             finally
             {
@@ -529,7 +529,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetDataStreamID__from__DEV_HANDLE__uint32_t(egentlBox, devh, index, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetDataStreamID__from__DEV_HANDLE__uint32_t(egentlBox, devh, index, out returnValue));
             }
             finally
             {
@@ -542,7 +542,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devOpenDataStream__from__DEV_HANDLE__const_char_p(egentlBox, devh, dsID, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devOpenDataStream__from__DEV_HANDLE__const_char_p(egentlBox, devh, dsID, out returnValue));
             }
             finally
             {
@@ -555,7 +555,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devClose__from__DEV_HANDLE(egentlBox, devh)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devClose__from__DEV_HANDLE(egentlBox, devh));
             }
             finally
             {
@@ -568,7 +568,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__size_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__size_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue));
             }
             finally
             {
@@ -581,7 +581,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__int8_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__int8_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue));
             }
             finally
             {
@@ -594,7 +594,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__int16_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__int16_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue));
             }
             finally
             {
@@ -607,7 +607,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__int32_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__int32_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue));
             }
             finally
             {
@@ -620,7 +620,7 @@ namespace Euresys.EGrabber.Internal
             System.Threading.Thread.BeginThreadAffinity();
             try
             {
-                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__int64_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue)); ;
+                EGrabberLibrary.CheckStatus(p_Eur_EGenTL_devGetInfo__as__int64_t__from__DEV_HANDLE__DEVICE_INFO_CMD(egentlBox, devh, cmd, out returnValue));
             }
             finally
             {

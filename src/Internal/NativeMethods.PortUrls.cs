@@ -6,17 +6,13 @@ namespace Euresys.EGrabber.Internal;
 
 internal static partial class NativeMethods
 {
-#region ICallback
-#endregion ICallback
-
 #region IEGrabber
     public static void Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__RemoteModule(BoxRef<Eur_EGrabber_CallbackOnDemand> egrabberBox, out /*uint32_t &*/ uint returnValue)
     {
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__RemoteModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__RemoteModule(egrabberBox, out returnValue));
         }
         finally
         {
@@ -28,8 +24,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__size_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*size_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__size_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -41,8 +36,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -54,8 +48,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -67,8 +60,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -80,8 +72,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -93,8 +84,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -106,8 +96,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -119,8 +108,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -132,8 +120,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -145,8 +132,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*double */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -158,8 +144,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*float */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -171,8 +156,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t_ptr__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint8_t * */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t_ptr__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -184,8 +168,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::string */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -197,8 +180,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*void * */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -210,8 +192,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<char> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -223,8 +204,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -236,8 +216,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*bool8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -249,8 +228,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__char_ptr__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*char * */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__char_ptr__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -262,8 +240,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*InfoCommandInfo */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__SystemModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -275,8 +252,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__size_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*size_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__size_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -288,8 +264,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -301,8 +276,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -314,8 +288,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -327,8 +300,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -340,8 +312,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -353,8 +324,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -366,8 +336,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -379,8 +348,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -392,8 +360,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*double */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -405,8 +372,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*float */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -418,8 +384,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t_ptr__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint8_t * */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t_ptr__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -431,8 +396,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::string */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -444,8 +408,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*void * */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -457,8 +420,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<char> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -470,8 +432,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -483,8 +444,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*bool8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -496,8 +456,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__char_ptr__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*char * */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__char_ptr__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -509,8 +468,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*InfoCommandInfo */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__InterfaceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -522,8 +480,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__size_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*size_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__size_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -535,8 +492,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -548,8 +504,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -561,8 +516,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -574,8 +528,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__SystemModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__SystemModule(egrabberBox, out returnValue));
         }
         finally
         {
@@ -587,8 +540,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__InterfaceModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__InterfaceModule(egrabberBox, out returnValue));
         }
         finally
         {
@@ -600,8 +552,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__DeviceModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__DeviceModule(egrabberBox, out returnValue));
         }
         finally
         {
@@ -613,8 +564,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__StreamModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__StreamModule(egrabberBox, out returnValue));
         }
         finally
         {
@@ -626,8 +576,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -639,8 +588,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -652,8 +600,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -665,8 +612,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -678,8 +624,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -691,8 +636,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*double */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -704,8 +648,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*float */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -717,8 +660,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::string */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -730,8 +672,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*void * */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -743,8 +684,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<char> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -756,8 +696,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -769,8 +708,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*bool8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -782,8 +720,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*InfoCommandInfo */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__DeviceModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -795,8 +732,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -808,8 +744,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -821,8 +756,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -834,8 +768,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -847,8 +780,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -860,8 +792,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -873,8 +804,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -886,8 +816,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -899,8 +828,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*double */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -912,8 +840,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*float */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -925,8 +852,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::string */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -938,8 +864,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*void * */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -951,8 +876,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<char> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -964,8 +888,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -977,8 +900,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*bool8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -990,8 +912,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*InfoCommandInfo */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__StreamModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1003,8 +924,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1016,8 +936,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int16_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1029,8 +948,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int32_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1042,8 +960,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*int64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int64_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1055,8 +972,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint8_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1068,8 +984,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint16_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint16_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1081,8 +996,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint32_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint32_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1094,8 +1008,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*uint64_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__uint64_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1107,8 +1020,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*double */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__double__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1120,8 +1032,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*float */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__float__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1133,8 +1044,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::string */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_string__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1146,8 +1056,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*void * */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__void_ptr__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1159,8 +1068,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<char> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_char__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1172,8 +1080,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__std_vector_std_string__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1185,8 +1092,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*bool8_t */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__bool8_t__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1198,8 +1104,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out var return_value_out));
-            returnValue = return_value_out /*InfoCommandInfo */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__InfoCommandInfo__on__RemoteModule__from__uint32_t__URL_INFO_CMD(egrabberBox, index, cmd, out returnValue));
         }
         finally
         {
@@ -1211,8 +1116,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__SystemModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__SystemModule(egrabberBox, out returnValue));
         }
         finally
         {
@@ -1224,8 +1128,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__InterfaceModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__InterfaceModule(egrabberBox, out returnValue));
         }
         finally
         {
@@ -1237,8 +1140,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__DeviceModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__DeviceModule(egrabberBox, out returnValue));
         }
         finally
         {
@@ -1250,8 +1152,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__StreamModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__StreamModule(egrabberBox, out returnValue));
         }
         finally
         {
@@ -1263,8 +1164,7 @@ internal static partial class NativeMethods
         Thread.BeginThreadAffinity();
         try
         {
-            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__RemoteModule(egrabberBox, out var return_value_out));
-            returnValue = return_value_out /*std::vector<std::string> */;
+            EGrabberLibrary.CheckStatus(p_Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__RemoteModule(egrabberBox, out returnValue));
         }
         finally
         {
