@@ -51,7 +51,7 @@ namespace Euresys.EGrabber.Internal
         {
             if (p == IntPtr.Zero)
             {
-                throw new ArgumentNullException($"Property does not have a value");
+                throw new ArgumentNullException("Property does not have a value");
             }
             return new CString(p);
         }

@@ -37,7 +37,7 @@ namespace Euresys.EGrabber.Internal
             libInfo.envPath = Environment.GetEnvironmentVariable($"EURESYS_{libraryName.ToUpper()}_LIB64");
             if (libInfo.envPath == null)
             {
-              libInfo.envPath = Environment.GetEnvironmentVariable($"EURESYS_EGRABBER_LIB64");
+              libInfo.envPath = Environment.GetEnvironmentVariable("EURESYS_EGRABBER_LIB64");
               // EURESYS_EGRABBER_LIB64 may name the egrabber library itself: look beside it
               libInfo.envPath = File.Exists(libInfo.envPath) ? Path.GetDirectoryName(libInfo.envPath) : libInfo.envPath;
             }

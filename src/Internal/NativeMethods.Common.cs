@@ -659,7 +659,7 @@ namespace Euresys.EGrabber.Internal
 
         public static implicit operator ulong(SizeT sizet)
         {
-            return (ulong)sizet.value;
+            return sizet.value;
         }
 
         public static implicit operator long(SizeT sizet)
