@@ -358,7 +358,7 @@ namespace Euresys.EGrabber
         /// </returns>
         public T GetInfo<T>(BUFFER_INFO_CMD cmd)
         {
-            var getInfo = GetBufferInfoClass.p as IGetBufferInfo<T>;
+            var getInfo = GetBufferInfoClass.Instance as IGetBufferInfo<T>;
             if (getInfo == null)
             {
                 throw new InvalidOperationException($"Buffer.GetInfo does not support type {typeof(T).Name}");
@@ -467,7 +467,7 @@ namespace Euresys.EGrabber
             {
                 ulong result;
                 if (EGrabberLibrary.IsRunningOnMacOS()
-                        && (p as IGetBufferInfo<InfoCommandInfo>)?.GetInfo(bufferBox, grabber, cmd).DataType == INFO_DATATYPE.INFO_DATATYPE_SIZET)
+                        && (Instance as IGetBufferInfo<InfoCommandInfo>)?.GetInfo(bufferBox, grabber, cmd).DataType == INFO_DATATYPE.INFO_DATATYPE_SIZET)
                 {
                     SizeT sizeT;
                     NativeMethods.Eur_Buffer_getInfo__as__size_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(bufferBox, grabber, cmd, out sizeT);
@@ -522,7 +522,7 @@ namespace Euresys.EGrabber
                     return new InfoCommandInfo(result);
                 }
             }
-            internal static readonly GetBufferInfoClass p = new GetBufferInfoClass();
+            internal static readonly GetBufferInfoClass Instance = new GetBufferInfoClass();
         }
 
         // One interface per supported value type

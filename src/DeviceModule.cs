@@ -202,9 +202,9 @@ namespace Euresys.EGrabber {
                 return new InfoCommandInfo(rinfo);
             }
 
-            internal static readonly GetInfoClass P = new GetInfoClass();
+            internal static readonly GetInfoClass Instance = new GetInfoClass();
         }
-        internal override IGetInfo<T> GetInfoOnModule<T>() => GetInfoClass.P as IGetInfo<T>;
+        internal override IGetInfo<T> GetInfoOnModule<T>() => GetInfoClass.Instance as IGetInfo<T>;
 
         class ModuleFeatureClass : Port.IModuleFeature<long>, Port.IModuleFeature<double>, Port.IModuleFeature<string>, Port.IModuleFeature<string[]> {
             public void Set(EGrabber grabber, CString feature, string value) {
@@ -245,9 +245,9 @@ namespace Euresys.EGrabber {
             void Port.IModuleFeature<string[]>.Set(EGrabber grabber, CString feature, string[] value) {
                 throw new NotSupportedException();
             }
-            internal static readonly ModuleFeatureClass P = new ModuleFeatureClass();
+            internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass();
         }
-        internal override Port.IModuleFeature<T> GetFeatureOnModule<T>() => ModuleFeatureClass.P as Port.IModuleFeature<T>;
+        internal override Port.IModuleFeature<T> GetFeatureOnModule<T>() => ModuleFeatureClass.Instance as Port.IModuleFeature<T>;
 
         internal override void SetFeatureRegisterOnModule(EGrabber grabber, CString feature, IntPtr value, ulong size) {
             NativeMethods.Eur_EGrabber_CallbackOnDemand_setRegister__on__DeviceModule__from__const_char_p__void_p__size_t(
@@ -387,8 +387,8 @@ namespace Euresys.EGrabber {
                     grabber.Box, index, cmd, out rinfo.Box);
                 return new InfoCommandInfo(rinfo);
             }
-            internal static readonly ModuleGetPortURLInfoClass P = new ModuleGetPortURLInfoClass();
+            internal static readonly ModuleGetPortURLInfoClass Instance = new ModuleGetPortURLInfoClass();
         }
-        internal override Port.IModuleGetPortURLInfo<T> GCGetPortURLInfoOnModule<T>() => ModuleGetPortURLInfoClass.P as Port.IModuleGetPortURLInfo<T>;
+        internal override Port.IModuleGetPortURLInfo<T> GCGetPortURLInfoOnModule<T>() => ModuleGetPortURLInfoClass.Instance as Port.IModuleGetPortURLInfo<T>;
     }
 }

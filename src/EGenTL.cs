@@ -152,7 +152,7 @@ namespace Euresys.EGrabber
     /// </summary>
     public T GcGetInfo<T>(TL_INFO_CMD cmd)
     {
-      IGetInfo<T> getter = GetInfoClass.P as IGetInfo<T>;
+      IGetInfo<T> getter = GetInfoClass.Instance as IGetInfo<T>;
       if (getter == null)
         throw new InvalidOperationException($"EGenTL.GcGetInfo does not support type {typeof(T).Name}");
       return getter.GetInfo(this, cmd);
@@ -450,7 +450,7 @@ namespace Euresys.EGrabber
         }
       }
 
-      internal static readonly GetInfoClass P = new GetInfoClass();
+      internal static readonly GetInfoClass Instance = new GetInfoClass();
     };
 
     internal interface IGetInfo<out T>

@@ -312,7 +312,7 @@ public string PixelFormat {
 /// \sa Grabbers requested commands: \ref RequestedCommands
 public T GetBufferInfo<T>( ulong bufferIndex, BUFFER_INFO_CMD cmd )
 {
-    if ( !(GetBufferInfoClass.P is IGetBufferInfo<T> helper) )
+    if ( !(GetBufferInfoClass.Instance is IGetBufferInfo<T> helper) )
     {
         throw new InvalidOperationException($"EGrabber.GetBufferInfo does not support type {typeof(T).Name}");
     }
@@ -814,7 +814,7 @@ private class GetBufferInfoClass : IGetBufferInfo<int>,
     ulong IGetBufferInfo<ulong>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
     {
         // On macOS, size_t differs from uint64_t, so infos of size_t type are read as size_t.
-        if ( EGrabberLibrary.IsRunningOnMacOS() && P is IGetBufferInfo<InfoCommandInfo> infoCommandInfoHelper ) {
+        if ( EGrabberLibrary.IsRunningOnMacOS() && Instance is IGetBufferInfo<InfoCommandInfo> infoCommandInfoHelper ) {
             var infocommnandInfo = infoCommandInfoHelper.GetInfo( grabber, bufferIndex, cmd );
             if ( infocommnandInfo.DataType == INFO_DATATYPE.INFO_DATATYPE_SIZET ) {
                 NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__size_t__from__size_t__BUFFER_INFO_CMD(grabber.Box, bufferIndex, cmd, out SizeT value );
@@ -899,7 +899,7 @@ private class GetBufferInfoClass : IGetBufferInfo<int>,
         return new InfoCommandInfo(netInfoCommandInfoBox);
     }
 
-    internal static readonly GetBufferInfoClass P = new GetBufferInfoClass();
+    internal static readonly GetBufferInfoClass Instance = new GetBufferInfoClass();
     public GetBufferInfoClass() : base() { }
 }
 
@@ -1118,7 +1118,7 @@ private class EventCallbackHelperClass : IEventCallbackHelper<Internal.Eur_NewBu
         return new RemoteDeviceData( dataBox );
     }
 
-    internal static readonly EventCallbackHelperClass P = new EventCallbackHelperClass();
+    internal static readonly EventCallbackHelperClass Instance = new EventCallbackHelperClass();
 }
 
 private interface IEventCallback<T>
@@ -1135,7 +1135,7 @@ private class EventCallback<TEurEventData, TEventData> : IDisposable
     private object _lock = new object();
 
     public EventCallback( EGrabber grabber ) {
-        if ( !(EventCallbackHelperClass.P is IEventCallbackHelper<TEurEventData, TEventData> helper) )
+        if ( !(EventCallbackHelperClass.Instance is IEventCallbackHelper<TEurEventData, TEventData> helper) )
         {
             throw new InvalidOperationException($"There is no event associated with type {typeof(TEventData).Name}");
         }
@@ -1181,7 +1181,7 @@ private class EventCallback<TEurEventData, TEventData> : IDisposable
     private void OnEvent( BoxRef<Internal.Eur_EGrabberBase> grabber, BoxRef<TEurEventData> dataBox ) {
         Errors.HandleCallbackException( () => {
             using var _ = new ScopedBoxRef<TEurEventData>( dataBox );
-            Events?.Invoke( _grabber, ((IEventCallbackHelper<TEurEventData, TEventData>) EventCallbackHelperClass.P).CreateEventData( _.Box ) );
+            Events?.Invoke( _grabber, ((IEventCallbackHelper<TEurEventData, TEventData>) EventCallbackHelperClass.Instance).CreateEventData( _.Box ) );
         } );
     }
 }

@@ -28,12 +28,12 @@ namespace Euresys.EGrabber
 
 		override internal IGetInfo<T> GetInfoOnModule<T>()
 		{
-			return GetInfoClass.P as IGetInfo<T>;
+			return GetInfoClass.Instance as IGetInfo<T>;
 		}
 
 		override internal Port.IModuleGetPortURLInfo<T> GCGetPortURLInfoOnModule<T>()
 		{
-			return ModuleGetPortURLInfoClass.P as Port.IModuleGetPortURLInfo<T>;
+			return ModuleGetPortURLInfoClass.Instance as Port.IModuleGetPortURLInfo<T>;
 		}
 
 		override internal void GcReadPortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size)
@@ -63,7 +63,7 @@ namespace Euresys.EGrabber
 
 		override internal Port.IModuleFeature<T> GetFeatureOnModule<T>()
 		{
-			return ModuleFeatureClass.P as Port.IModuleFeature<T>;
+			return ModuleFeatureClass.Instance as Port.IModuleFeature<T>;
 		}
 
 		override internal void SetFeatureRegisterOnModule(EGrabber grabber, CString feature, IntPtr value, ulong size)
@@ -339,7 +339,7 @@ namespace Euresys.EGrabber
 					return new InfoCommandInfo(val);
 				}
 			}
-			internal static readonly GetInfoClass P = new GetInfoClass();
+			internal static readonly GetInfoClass Instance = new GetInfoClass();
 		}
 
 		#endregion IGetInfo implementation
@@ -405,7 +405,7 @@ namespace Euresys.EGrabber
 				throw new System.NotSupportedException();
 			}
 			
-			internal static readonly ModuleFeatureClass P = new ModuleFeatureClass();
+			internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass();
 		}
 
 		#endregion
@@ -555,7 +555,7 @@ namespace Euresys.EGrabber
 				}
 			}
 
-			internal static readonly ModuleGetPortURLInfoClass P = new ModuleGetPortURLInfoClass();
+			internal static readonly ModuleGetPortURLInfoClass Instance = new ModuleGetPortURLInfoClass();
 		}
 
 		#endregion

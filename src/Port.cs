@@ -151,7 +151,7 @@ namespace Euresys.EGrabber
 		public T GCGetPortURLInfo<T>(uint index, URL_INFO_CMD cmd)
 		{
 			if (_portHandle != null) {
-				var handler = PortHandleGetPortURLInfoClass.P as IPortGetPortURLInfo<T>;
+				var handler = PortHandleGetPortURLInfoClass.Instance as IPortGetPortURLInfo<T>;
 				if (handler == null)
 					throw new InvalidOperationException($"{Name}.GCGetPortURLInfo does not support type {typeof(T).Name}");
 				return handler.GetPortURLInfo(_grabber, _portHandle, index, cmd);
@@ -215,7 +215,7 @@ namespace Euresys.EGrabber
 				throw new NotSupportedException("Setting a string list is not supported");
 			}
 
-			internal static readonly PortHandleFeature P = new PortHandleFeature();
+			internal static readonly PortHandleFeature Instance = new PortHandleFeature();
 		}
 
 		private class PortHandleGetPortURLInfoClass :
@@ -339,7 +339,7 @@ namespace Euresys.EGrabber
 				return new InfoCommandInfo(infoCommand);
 			}
 
-			internal static readonly PortHandleGetPortURLInfoClass P = new PortHandleGetPortURLInfoClass();
+			internal static readonly PortHandleGetPortURLInfoClass Instance = new PortHandleGetPortURLInfoClass();
 		}
 
 		internal interface IPortFeature<T>
@@ -457,7 +457,7 @@ namespace Euresys.EGrabber
 		{
 			using (var cFeature = new AllocCString(feature)) {
 				if (_portHandle != null) {
-					var handler = PortHandleFeature.P as IPortFeature<T>;
+					var handler = PortHandleFeature.Instance as IPortFeature<T>;
 					if (handler == null)
 						throw new InvalidOperationException($"{Name}.Get does not support type {typeof(T).Name}");
 					return handler.Get(_grabber, _portHandle, cFeature);
@@ -478,7 +478,7 @@ namespace Euresys.EGrabber
 		{
 			using (var cFeature = new AllocCString(feature)) {
 				if (_portHandle != null) {
-					var handler = PortHandleFeature.P as IPortFeature<T>;
+					var handler = PortHandleFeature.Instance as IPortFeature<T>;
 					if (handler == null)
 						throw new InvalidOperationException($"{Name}.Set does not support type {typeof(T).Name}");
 					handler.Set(_grabber, _portHandle, cFeature, value);

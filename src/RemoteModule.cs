@@ -17,7 +17,7 @@ public sealed class RemoteModule : Port
 
     internal override IModuleGetPortURLInfo<T> GCGetPortURLInfoOnModule<T>()
     {
-        return ModuleGetPortURLInfoClass.P as IModuleGetPortURLInfo<T>;
+        return ModuleGetPortURLInfoClass.Instance as IModuleGetPortURLInfo<T>;
     }
 
     internal override void GcWritePortOnModule(EGrabber grabber, ulong address, nint pData, ulong size)
@@ -47,7 +47,7 @@ public sealed class RemoteModule : Port
 
     internal override IModuleFeature<T> GetFeatureOnModule<T>()
     {
-        return ModuleFeatureClass.P as IModuleFeature<T>;
+        return ModuleFeatureClass.Instance as IModuleFeature<T>;
     }
 
     internal override void SetFeatureRegisterOnModule(EGrabber grabber, CString feature, nint value, ulong size)
@@ -126,7 +126,7 @@ public sealed class RemoteModule : Port
             throw new System.NotSupportedException("Setting a string list feature is not supported.");
         }
 
-        internal static readonly ModuleFeatureClass P = new();
+        internal static readonly ModuleFeatureClass Instance = new();
     }
 
     private class ModuleGetPortURLInfoClass : IModuleGetPortURLInfo<System.SByte>, IModuleGetPortURLInfo<System.Int16>, IModuleGetPortURLInfo<System.Int32>, IModuleGetPortURLInfo<System.Int64>, IModuleGetPortURLInfo<System.Byte>, IModuleGetPortURLInfo<System.UInt16>, IModuleGetPortURLInfo<System.UInt32>, IModuleGetPortURLInfo<System.UInt64>, IModuleGetPortURLInfo<System.Double>, IModuleGetPortURLInfo<System.Single>, IModuleGetPortURLInfo<System.String>, IModuleGetPortURLInfo<IntPtr>, IModuleGetPortURLInfo<System.Byte[]>, IModuleGetPortURLInfo<System.String[]>, IModuleGetPortURLInfo<System.Boolean>, IModuleGetPortURLInfo<InfoCommandInfo>
@@ -238,6 +238,6 @@ public sealed class RemoteModule : Port
             return new InfoCommandInfo(value.Box);
         }
 
-        internal static readonly ModuleGetPortURLInfoClass P = new();
+        internal static readonly ModuleGetPortURLInfoClass Instance = new();
     }
 }

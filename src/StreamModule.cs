@@ -12,9 +12,9 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
 
     // Class used by EGrabber to read/write values on the module
 
-    internal override IGetInfo<T>? GetInfoOnModule<T>() => GetInfoClass.P as IGetInfo<T>;
+    internal override IGetInfo<T>? GetInfoOnModule<T>() => GetInfoClass.Instance as IGetInfo<T>;
 
-    internal override Port.IModuleGetPortURLInfo<T>? GCGetPortURLInfoOnModule<T>() => ModuleGetPortURLInfoClass.P as Port.IModuleGetPortURLInfo<T>;
+    internal override Port.IModuleGetPortURLInfo<T>? GCGetPortURLInfoOnModule<T>() => ModuleGetPortURLInfoClass.Instance as Port.IModuleGetPortURLInfo<T>;
 
     internal override unsafe void GcReadPortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size)
     {
@@ -46,7 +46,7 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
         return;
     }
 
-    internal override Port.IModuleFeature<T>? GetFeatureOnModule<T>() => ModuleFeatureClass.P as Port.IModuleFeature<T>;
+    internal override Port.IModuleFeature<T>? GetFeatureOnModule<T>() => ModuleFeatureClass.Instance as Port.IModuleFeature<T>;
 
     internal override unsafe void SetFeatureRegisterOnModule(EGrabber grabber, CString feature, System.IntPtr value, ulong size)
     {
@@ -287,7 +287,7 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
             return new InfoCommandInfo((BoxRef<Eur_InfoCommandInfo>)ret_);
         }
 
-        internal static readonly GetInfoClass P = new GetInfoClass();
+        internal static readonly GetInfoClass Instance = new GetInfoClass();
     }
     private class ModuleFeatureClass : Port.IModuleFeature<long>, Port.IModuleFeature<double>, Port.IModuleFeature<string>, Port.IModuleFeature<string[]>
     {
@@ -308,7 +308,7 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
             return;
         }
 
-        internal static readonly ModuleFeatureClass P = new ModuleFeatureClass();
+        internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass();
 
         double Port.IModuleFeature<double>.Get(EGrabber grabber, CString feature)
         {
@@ -449,6 +449,6 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
             return new InfoCommandInfo((BoxRef<Eur_InfoCommandInfo>)ret_);
         }
 
-        internal static readonly ModuleGetPortURLInfoClass P = new ModuleGetPortURLInfoClass();
+        internal static readonly ModuleGetPortURLInfoClass Instance = new ModuleGetPortURLInfoClass();
     }
 }

@@ -11,7 +11,7 @@ namespace Euresys.EGrabber {
 
         #region GetInfo
 
-        internal override IGetInfo<T> GetInfoOnModule<T>() => GetInfoClass.P as IGetInfo<T>;
+        internal override IGetInfo<T> GetInfoOnModule<T>() => GetInfoClass.Instance as IGetInfo<T>;
 
         class GetInfoClass
             : IGetInfo<String>
@@ -31,7 +31,7 @@ namespace Euresys.EGrabber {
             , IGetInfo<InfoCommandInfo>
         {
 
-            internal static readonly GetInfoClass P = new GetInfoClass();
+            internal static readonly GetInfoClass Instance = new GetInfoClass();
 
             String IGetInfo<String>.GetInfo(EGrabber grabber, TL_INFO_CMD cmd) {
                 using ScopedBoxRef<std_string> r = new ScopedBoxRef<std_string>();
@@ -200,7 +200,7 @@ namespace Euresys.EGrabber {
 
         #region ModuleFeature
 
-        internal override Port.IModuleFeature<T> GetFeatureOnModule<T>() => ModuleFeatureClass.P as Port.IModuleFeature<T>;
+        internal override Port.IModuleFeature<T> GetFeatureOnModule<T>() => ModuleFeatureClass.Instance as Port.IModuleFeature<T>;
 
         class ModuleFeatureClass
             : Port.IModuleFeature<Int64>
@@ -209,7 +209,7 @@ namespace Euresys.EGrabber {
             , Port.IModuleFeature<String[]>
         {
 
-            internal static readonly ModuleFeatureClass P = new ModuleFeatureClass();
+            internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass();
 
             public void Set(EGrabber grabber, CString feature, String value) {
                 using AllocCString tmpValue = new AllocCString(value);
@@ -255,7 +255,7 @@ namespace Euresys.EGrabber {
 
         #region Callback on GetPortURLInfo
 
-        internal override Port.IModuleGetPortURLInfo<T> GCGetPortURLInfoOnModule<T>() => ModuleGetPortURLInfoClass.P as Port.IModuleGetPortURLInfo<T>;
+        internal override Port.IModuleGetPortURLInfo<T> GCGetPortURLInfoOnModule<T>() => ModuleGetPortURLInfoClass.Instance as Port.IModuleGetPortURLInfo<T>;
 
         class ModuleGetPortURLInfoClass
             : Port.IModuleGetPortURLInfo<sbyte>
@@ -276,7 +276,7 @@ namespace Euresys.EGrabber {
             , Port.IModuleGetPortURLInfo<InfoCommandInfo>
         {
 
-            internal static readonly ModuleGetPortURLInfoClass P = new ModuleGetPortURLInfoClass();
+            internal static readonly ModuleGetPortURLInfoClass Instance = new ModuleGetPortURLInfoClass();
 
             sbyte Port.IModuleGetPortURLInfo<sbyte>.GetPortURLInfo(EGrabber grabber, uint index, URL_INFO_CMD cmd) {
                 NativeMethods.Eur_EGrabber_CallbackOnDemand_gcGetPortURLInfo__as__int8_t__on__SystemModule__from__uint32_t__URL_INFO_CMD(grabber.Box, index, cmd, out var r);
