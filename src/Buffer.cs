@@ -41,11 +41,11 @@ namespace Euresys.EGrabber
         public Buffer(EGrabber grabber, NewBufferData newBufferData)
         {
             _grabber = grabber;
-            using (var newBufferData_ = new Internal.ScopedBoxRef<Eur_NewBufferData>())
+            using (var newBufferDataBox = new Internal.ScopedBoxRef<Eur_NewBufferData>())
             {
                 Euresys_NewBufferData data = newBufferData.EuresysNewBufferData;
-                NativeMethods.to_box_Eur_NewBufferData__from__const_struct_Euresys_NewBufferData_s_p(ref data, out newBufferData_.Box);
-                NativeMethods.Eur_Buffer_create__from__Eur_NewBufferData(newBufferData_.Box, out _buffer.Box);
+                NativeMethods.to_box_Eur_NewBufferData__from__const_struct_Euresys_NewBufferData_s_p(ref data, out newBufferDataBox.Box);
+                NativeMethods.Eur_Buffer_create__from__Eur_NewBufferData(newBufferDataBox.Box, out _buffer.Box);
             }
         }
 
@@ -122,21 +122,21 @@ namespace Euresys.EGrabber
         }
         private ConvertedBuffer _Convert(string format, IMAGE_CONVERT_OUTPUT_CONFIG config, IMAGE_CONVERT_OUTPUT_OPERATION operation, int quality, ImageConvertInputWrapper icIn)
         {
-            var bufferIn = new ConvertedBuffer(_grabber.GenTL, icIn.width, icIn.height, format, null);
+            var convertedBuffer = new ConvertedBuffer(_grabber.GenTL, icIn.width, icIn.height, format, null);
             try
             {
-                using (ImageConvertOutputWrapper ico = new ImageConvertOutputWrapper(bufferIn.ci.width, bufferIn.ci.height, bufferIn.ci.pixels, format, config, operation, quality, bufferIn.BufferSize))
+                using (ImageConvertOutputWrapper ico = new ImageConvertOutputWrapper(convertedBuffer.ci.width, convertedBuffer.ci.height, convertedBuffer.ci.pixels, format, config, operation, quality, convertedBuffer.BufferSize))
                 {
                     _grabber.GenTL.ImageConvert(icIn, ico);
-                    bufferIn.UpdateBufferSize(ico.ConvertedDataSize ?? bufferIn.BufferSize);
+                    convertedBuffer.UpdateBufferSize(ico.ConvertedDataSize ?? convertedBuffer.BufferSize);
                 }
             }
             catch
             {
-                bufferIn.Dispose();
+                convertedBuffer.Dispose();
                 throw;
             }
-            return bufferIn;
+            return convertedBuffer;
         }
 
         /// <summary>
@@ -177,22 +177,22 @@ namespace Euresys.EGrabber
         }
         private ConvertedBuffer _Convert(string format, IMAGE_CONVERT_OUTPUT_CONFIG config, IMAGE_CONVERT_OUTPUT_OPERATION operation, int quality, ImageConvertRoi roi, ImageConvertInputWrapper icIn)
         {
-            var bufferIn = new ConvertedBuffer(_grabber.GenTL, icIn.width, icIn.height, format, null);
+            var convertedBuffer = new ConvertedBuffer(_grabber.GenTL, icIn.width, icIn.height, format, null);
             try
             {
-                using (ImageConvertOutputWrapper ico = new ImageConvertOutputWrapper(bufferIn.ci.width, bufferIn.ci.height, bufferIn.ci.pixels, format, config, operation, quality, bufferIn.BufferSize))
+                using (ImageConvertOutputWrapper ico = new ImageConvertOutputWrapper(convertedBuffer.ci.width, convertedBuffer.ci.height, convertedBuffer.ci.pixels, format, config, operation, quality, convertedBuffer.BufferSize))
                 {
 
                     _grabber.GenTL.ImageConvert(icIn, ico, roi.ToInternalImageConvertRoi());
-                    bufferIn.UpdateBufferSize(ico.ConvertedDataSize ?? bufferIn.BufferSize);
+                    convertedBuffer.UpdateBufferSize(ico.ConvertedDataSize ?? convertedBuffer.BufferSize);
                 }
             }
             catch
             {
-                bufferIn.Dispose();
+                convertedBuffer.Dispose();
                 throw;
             }
-            return bufferIn;
+            return convertedBuffer;
         }
 
 

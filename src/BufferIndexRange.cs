@@ -72,10 +72,10 @@ return val;
     {
       var begin = SizeT.Zero;
       var end = SizeT.Zero;
-      bool buffer_is_reversed = false;
+      bool reverse = false;
       NativeMethods.from_box_Eur_BufferIndexRange__from__size_t_p__size_t_p__bool8_t_p(_bufferIndexRange,
-        ref begin, ref end, ref buffer_is_reversed);
-      return new Tuple<ulong, ulong, bool>(begin, end, buffer_is_reversed);
+        ref begin, ref end, ref reverse);
+      return new Tuple<ulong, ulong, bool>(begin, end, reverse);
     }
 
     internal BoxRef<Eur_BufferIndexRange> Box {

@@ -37,8 +37,8 @@ namespace Euresys.EGrabber
     /// </remarks>
     public EGenTL(string path)
     {
-      using (AllocCString a = new AllocCString(path))
-        NativeMethods.Eur_EGenTL_create__from__char_p((CString)a, out _egentl.Box);
+      using (AllocCString cPath = new AllocCString(path))
+        NativeMethods.Eur_EGenTL_create__from__char_p((CString)cPath, out _egentl.Box);
     }
 
     /// <summary>
@@ -52,8 +52,8 @@ namespace Euresys.EGrabber
     public uint ImageGetBytesPerPixel(string format)
     {
       uint r;
-      using (AllocCString a = new AllocCString(format))
-        NativeMethods.Eur_EGenTL_imageGetBytesPerPixel__from__const_char_p(_egentl.Box, (CString)a, out r);
+      using (AllocCString cFormat = new AllocCString(format))
+        NativeMethods.Eur_EGenTL_imageGetBytesPerPixel__from__const_char_p(_egentl.Box, (CString)cFormat, out r);
       return r;
     }
 
@@ -79,8 +79,8 @@ namespace Euresys.EGrabber
     public uint ImageGetBitsPerPixel(string format)
     {
       uint r;
-      using (AllocCString a = new AllocCString(format))
-        NativeMethods.Eur_EGenTL_imageGetBitsPerPixel__from__const_char_p(_egentl.Box, (CString)a, out r);
+      using (AllocCString cFormat = new AllocCString(format))
+        NativeMethods.Eur_EGenTL_imageGetBitsPerPixel__from__const_char_p(_egentl.Box, (CString)cFormat, out r);
       return r;
     }
 
@@ -244,8 +244,8 @@ namespace Euresys.EGrabber
     /// <param name="index">An optional numeric index. If not set, the method appends an index to the image.</param>
     internal void ImageSaveToDisk(ImageConvertInputVersion1 input, string path, long index = -1)
     {
-      using (AllocCString format = new AllocCString(path))
-        NativeMethods.Eur_EGenTL_imageSaveToDisk__from__ImageConvertInput_p__const_char_p__int64_t(_egentl.Box, ref input, (CString)format, index);
+      using (AllocCString cPath = new AllocCString(path))
+        NativeMethods.Eur_EGenTL_imageSaveToDisk__from__ImageConvertInput_p__const_char_p__int64_t(_egentl.Box, ref input, (CString)cPath, index);
     }
 
     /// <summary>
@@ -268,8 +268,8 @@ namespace Euresys.EGrabber
     /// <param name="par">More settings such as the image configuration and quality.</param>
     internal void ImageSaveToDisk(ImageConvertInputVersion1 input, string path, long index, Internal.ImageSaveToDiskParams par)
     {
-      using (AllocCString format = new AllocCString(path))
-        NativeMethods.Eur_EGenTL_imageSaveToDisk__from__ImageConvertInput_p__const_char_p__int64_t__ImageSaveToDiskParams_p(_egentl.Box, ref input, (CString)format, index, ref par);
+      using (AllocCString cPath = new AllocCString(path))
+        NativeMethods.Eur_EGenTL_imageSaveToDisk__from__ImageConvertInput_p__const_char_p__int64_t__ImageSaveToDiskParams_p(_egentl.Box, ref input, (CString)cPath, index, ref par);
     }
 
     /// <summary>

@@ -321,9 +321,9 @@ public T GetBufferInfo<T>( ulong bufferIndex, BUFFER_INFO_CMD cmd )
 
 public (uint, PAYLOADTYPE_INFO_ID) GetBufferNumParts( ulong bufferIndex )
 {
-    SizeT payloadTypePtr = new SizeT( 0 );
-    NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferNumParts__from__size_t__size_t_p( Box, SizeT.FromUlong( bufferIndex ), ref payloadTypePtr, out uint numParts);
-    return (numParts, (PAYLOADTYPE_INFO_ID)(int) (ulong) payloadTypePtr);
+    SizeT payloadType = new SizeT( 0 );
+    NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferNumParts__from__size_t__size_t_p( Box, SizeT.FromUlong( bufferIndex ), ref payloadType, out uint numParts);
+    return (numParts, (PAYLOADTYPE_INFO_ID)(int) (ulong) payloadType);
 }
 
 /// \brief Collects information about the content of a buffer.
@@ -506,17 +506,17 @@ private void DoEvent( EventType eventType, Action<EventType> method )
 
 public void EnableEvent( EventType eventType )
 {
-    DoEvent( eventType, flag => _eventNameLookup[ flag ].enableEvent( Box ) );
+    DoEvent( eventType, flag => _eventTypeOperations[ flag ].enableEvent( Box ) );
 }
 
 public void DisableEvent( EventType eventType )
 {
-    DoEvent( eventType, flag => _eventNameLookup[ flag ].disableEvent( Box ) );
+    DoEvent( eventType, flag => _eventTypeOperations[ flag ].disableEvent( Box ) );
 }
 
 public void FlushEvent( EventType eventType )
 {
-    DoEvent( eventType, flag => _eventNameLookup[ flag ].flushEvent( Box ) );
+    DoEvent( eventType, flag => _eventTypeOperations[ flag ].flushEvent( Box ) );
 }
 
 public ulong ProcessEvent( EventType eventType, ulong timeout = ulong.MaxValue)
@@ -587,7 +587,7 @@ private ulong GetEventFilter( EventType eventType )
     ulong filter = 0;
     foreach ( EventType flag in Enum.GetValues( typeof( EventType ) ) ) {
         if ( eventType.HasFlag( flag ) ) {
-            filter |= _eventNameLookup[ flag ].eventFilter();
+            filter |= _eventTypeOperations[ flag ].eventFilter();
         }
     }
     return filter;
@@ -815,8 +815,8 @@ private class GetBufferInfoClass : IGetBufferInfo<int>,
     {
         // On macOS, size_t differs from uint64_t, so infos of size_t type are read as size_t.
         if ( EGrabberLibrary.IsRunningOnMacOS() && Instance is IGetBufferInfo<InfoCommandInfo> infoCommandInfoHelper ) {
-            var infocommnandInfo = infoCommandInfoHelper.GetInfo( grabber, bufferIndex, cmd );
-            if ( infocommnandInfo.DataType == INFO_DATATYPE.INFO_DATATYPE_SIZET ) {
+            var infoCommandInfo = infoCommandInfoHelper.GetInfo( grabber, bufferIndex, cmd );
+            if ( infoCommandInfo.DataType == INFO_DATATYPE.INFO_DATATYPE_SIZET ) {
                 NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__size_t__from__size_t__BUFFER_INFO_CMD(grabber.Box, bufferIndex, cmd, out SizeT value );
                 return value;
             }
@@ -912,7 +912,7 @@ internal struct EventTypeOperations
     public Func<ulong> eventFilter;
 }
 
-private static readonly Dictionary<EventType, EventTypeOperations> _eventNameLookup = new Dictionary<EventType, EventTypeOperations>
+private static readonly Dictionary<EventType, EventTypeOperations> _eventTypeOperations = new Dictionary<EventType, EventTypeOperations>
 {
     {
         EventType.DataStreamData, new EventTypeOperations {
@@ -1180,8 +1180,8 @@ private class EventCallback<TEurEventData, TEventData> : IDisposable
 
     private void OnEvent( BoxRef<Internal.Eur_EGrabberBase> grabber, BoxRef<TEurEventData> dataBox ) {
         Errors.HandleCallbackException( () => {
-            using var _ = new ScopedBoxRef<TEurEventData>( dataBox );
-            Events?.Invoke( _grabber, ((IEventCallbackHelper<TEurEventData, TEventData>) EventCallbackHelperClass.Instance).CreateEventData( _.Box ) );
+            using var scopedDataBox = new ScopedBoxRef<TEurEventData>( dataBox );
+            Events?.Invoke( _grabber, ((IEventCallbackHelper<TEurEventData, TEventData>) EventCallbackHelperClass.Instance).CreateEventData( scopedDataBox.Box ) );
         } );
     }
 }

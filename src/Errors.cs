@@ -148,10 +148,10 @@ namespace Euresys.EGrabber
             switch (code)
             {
                 case CEGRABBER_ERROR.CEGRABBER_CTI_LOADING_ERROR:
-                    return new CtiLoadingError(String(NativeMethods.from_box_Eur_cti_loading_error_path, error.As<Eur_cti_loading_error>()));
+                    return new CtiLoadingError(ReadString(NativeMethods.from_box_Eur_cti_loading_error_path, error.As<Eur_cti_loading_error>()));
                 case CEGRABBER_ERROR.CEGRABBER_MISSING_GENTL_SYMBOL:
-                    return new MissingGenTLSymbol(String(NativeMethods.from_box_Eur_missing_gentl_symbol_path, error.As<Eur_missing_gentl_symbol>()),
-                                                  String(NativeMethods.from_box_Eur_missing_gentl_symbol_symbol, error.As<Eur_missing_gentl_symbol>()));
+                    return new MissingGenTLSymbol(ReadString(NativeMethods.from_box_Eur_missing_gentl_symbol_path, error.As<Eur_missing_gentl_symbol>()),
+                                                  ReadString(NativeMethods.from_box_Eur_missing_gentl_symbol_symbol, error.As<Eur_missing_gentl_symbol>()));
                 case CEGRABBER_ERROR.CEGRABBER_UNEXPECTED_DATA_TYPE:
                     NativeMethods.from_box_Eur_unexpected_data_type(error.As<Eur_unexpected_data_type>(), out INFO_DATATYPE dataType);
                     return new UnexpectedDataType(dataType);
@@ -163,7 +163,7 @@ namespace Euresys.EGrabber
                     return new ClientError();
                 case CEGRABBER_ERROR.CEGRABBER_GENTL_ERROR:
                     NativeMethods.from_box_Eur_gentl_error_gc_err(error.As<Eur_gentl_error>(), out GC_ERROR gcError);
-                    return new GenTLError(gcError, String(NativeMethods.from_box_Eur_gentl_error_description, error.As<Eur_gentl_error>()));
+                    return new GenTLError(gcError, ReadString(NativeMethods.from_box_Eur_gentl_error_description, error.As<Eur_gentl_error>()));
                 case CEGRABBER_ERROR.CEGRABBER_GENAPI_ERROR:
                     NativeMethods.from_box_Eur_genapi_error(error.As<Eur_genapi_error>(), out GENAPI_ERROR_CODE genapiCode);
                     using (var parameter = new ScopedBoxRef<std_string>())
@@ -192,7 +192,7 @@ namespace Euresys.EGrabber
 
         private delegate void StringGetter<T>(BoxRef<T> error, out BoxRef<std_string> value);
 
-        private static string String<T>(StringGetter<T> getter, BoxRef<T> error)
+        private static string ReadString<T>(StringGetter<T> getter, BoxRef<T> error)
         {
             using var value = new ScopedBoxRef<std_string>();
             getter(error, out value.Box);

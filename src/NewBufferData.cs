@@ -8,8 +8,8 @@ public class NewBufferData
     Euresys.EGrabber.Internal.Euresys_NewBufferData _newBufferData;
     internal NewBufferData(Euresys.EGrabber.Internal.BoxRef<Euresys.EGrabber.Internal.Eur_NewBufferData> box)
     {
-        Euresys.EGrabber.Internal.NativeMethods.Eur_NewBufferData__as__Euresys_NewBufferData(box, out var eurNewBufferData);
-        _newBufferData = Marshal.PtrToStructure<Euresys.EGrabber.Internal.Euresys_NewBufferData>(eurNewBufferData);
+        Euresys.EGrabber.Internal.NativeMethods.Eur_NewBufferData__as__Euresys_NewBufferData(box, out var newBufferDataPtr);
+        _newBufferData = Marshal.PtrToStructure<Euresys.EGrabber.Internal.Euresys_NewBufferData>(newBufferDataPtr);
     }
 
 

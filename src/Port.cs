@@ -520,11 +520,11 @@ namespace Euresys.EGrabber
 		/// <param name="command">command</param>
 		public void Execute(string command)
 		{
-			using (var cFeature = new AllocCString(command)) {
+			using (var cCommand = new AllocCString(command)) {
 				if (_portHandle != null)
-					NativeMethods.Eur_EGenTL_genapiExecuteCommand__from__PORT_HANDLE__const_char_p(_grabber.GenTL.Box, _portHandle, cFeature);
+					NativeMethods.Eur_EGenTL_genapiExecuteCommand__from__PORT_HANDLE__const_char_p(_grabber.GenTL.Box, _portHandle, cCommand);
 				else
-					ExecuteOnModule(_grabber, cFeature);
+					ExecuteOnModule(_grabber, cCommand);
 			}
 		}
 
