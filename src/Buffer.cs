@@ -379,7 +379,7 @@ namespace Euresys.EGrabber
         }
         public uint GetNumParts()
         {
-            uint result = 0;
+            uint result;
             NativeMethods.Eur_Buffer_getNumParts__from__Eur_EGrabberBase(_buffer, _grabber.Box.As<Eur_EGrabberBase>(), out result);
             return result;
         }
@@ -471,7 +471,7 @@ namespace Euresys.EGrabber
                 {
                     SizeT sizeT;
                     NativeMethods.Eur_Buffer_getInfo__as__size_t__from__Eur_EGrabberBase__BUFFER_INFO_CMD(bufferBox, grabber, cmd, out sizeT);
-                    result = (ulong)sizeT;
+                    result = sizeT;
                 }
                 else
                 {

@@ -18,8 +18,7 @@ namespace Euresys.EGrabber
 
     internal BufferInfo(BoxRef<Eur_BufferInfo> box)
     {
-      cBufferInfo buffer;
-      buffer = default(cBufferInfo);
+      cBufferInfo buffer = default;
       NativeMethods.from_box_Eur_BufferInfo__from__cBufferInfo_p(box, ref buffer);
       basePtr = buffer.basePtr;
       size = buffer.size;

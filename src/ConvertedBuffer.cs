@@ -17,7 +17,7 @@ namespace Euresys.EGrabber
         {
             this._gentl = gentl;
             this.Format = format;
-            this.LinePitch = linePitch != null ? linePitch.GetValueOrDefault() : width * (int)this._gentl.ImageGetBytesPerPixel(this.Format);
+            this.LinePitch = linePitch ?? width * (int)this._gentl.ImageGetBytesPerPixel(this.Format);
             this.bufferSize = (ulong) this.LinePitch * (ulong) height;
             this.imageId = 0;
 

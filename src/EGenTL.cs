@@ -38,7 +38,7 @@ namespace Euresys.EGrabber
     public EGenTL(string path)
     {
       using (AllocCString cPath = new AllocCString(path))
-        NativeMethods.Eur_EGenTL_create__from__char_p((CString)cPath, out _egentl.Box);
+        NativeMethods.Eur_EGenTL_create__from__char_p(cPath, out _egentl.Box);
     }
 
     /// <summary>
@@ -53,7 +53,7 @@ namespace Euresys.EGrabber
     {
       uint r;
       using (AllocCString cFormat = new AllocCString(format))
-        NativeMethods.Eur_EGenTL_imageGetBytesPerPixel__from__const_char_p(_egentl.Box, (CString)cFormat, out r);
+        NativeMethods.Eur_EGenTL_imageGetBytesPerPixel__from__const_char_p(_egentl.Box, cFormat, out r);
       return r;
     }
 
@@ -80,7 +80,7 @@ namespace Euresys.EGrabber
     {
       uint r;
       using (AllocCString cFormat = new AllocCString(format))
-        NativeMethods.Eur_EGenTL_imageGetBitsPerPixel__from__const_char_p(_egentl.Box, (CString)cFormat, out r);
+        NativeMethods.Eur_EGenTL_imageGetBitsPerPixel__from__const_char_p(_egentl.Box, cFormat, out r);
       return r;
     }
 
@@ -131,10 +131,9 @@ namespace Euresys.EGrabber
     public IntPtr ImageAlloc(ulong size, out ulong id)
     {
       IntPtr r;
-      SizeT id_sizet = SizeT.FromUlong(0);
-      SizeT sizeWrappered = SizeT.FromUlong(size);
-      NativeMethods.Eur_EGenTL_imageAlloc__from__size_t__ImageId_p(_egentl.Box, sizeWrappered, ref id_sizet, out r);
-      id = (ulong)id_sizet;
+      SizeT id_sizet = SizeT.Zero;
+      NativeMethods.Eur_EGenTL_imageAlloc__from__size_t__ImageId_p(_egentl.Box, SizeT.FromUlong(size), ref id_sizet, out r);
+      id = id_sizet;
       return r;
     }
 
@@ -175,7 +174,7 @@ namespace Euresys.EGrabber
     {
       uint r;
       using (AllocCString name = new AllocCString(format))
-        NativeMethods.Eur_EGenTL_imageGetPixelFormatValue__from__const_char_p__unsigned_int(_egentl.Box, (CString)name, 4u, out r);
+        NativeMethods.Eur_EGenTL_imageGetPixelFormatValue__from__const_char_p__unsigned_int(_egentl.Box, name, 4u, out r);
       return r;
     }
 
@@ -202,7 +201,7 @@ namespace Euresys.EGrabber
       using (ImageConvertInputWrapper icInWrap = new ImageConvertInputWrapper(icIn))
       using (ImageConvertOutputWrapper icOutWrap = new ImageConvertOutputWrapper(icOut))
       {
-        ImageConvert((ImageConvertInputVersion1)icInWrap, (ImageConvertOutputVersion1)icOutWrap);
+        ImageConvert(icInWrap, icOutWrap);
         icOutWrap.UpdateStream();
         icOut.ConvertedDataSize = icOutWrap.ConvertedDataSize;
       }
@@ -230,7 +229,7 @@ namespace Euresys.EGrabber
       using (ImageConvertInputWrapper icInWrap = new ImageConvertInputWrapper(icIn))
       using (ImageConvertOutputWrapper icOutWrap = new ImageConvertOutputWrapper(icOut))
       {
-        ImageConvert((ImageConvertInputVersion1)icInWrap, (ImageConvertOutputVersion1)icOutWrap, roi.ToInternalImageConvertRoi());
+        ImageConvert(icInWrap, icOutWrap, roi.ToInternalImageConvertRoi());
         icOutWrap.UpdateStream();
         icOut.ConvertedDataSize = icOutWrap.ConvertedDataSize;
       }
@@ -245,7 +244,7 @@ namespace Euresys.EGrabber
     internal void ImageSaveToDisk(ImageConvertInputVersion1 input, string path, long index = -1)
     {
       using (AllocCString cPath = new AllocCString(path))
-        NativeMethods.Eur_EGenTL_imageSaveToDisk__from__ImageConvertInput_p__const_char_p__int64_t(_egentl.Box, ref input, (CString)cPath, index);
+        NativeMethods.Eur_EGenTL_imageSaveToDisk__from__ImageConvertInput_p__const_char_p__int64_t(_egentl.Box, ref input, cPath, index);
     }
 
     /// <summary>
@@ -256,7 +255,7 @@ namespace Euresys.EGrabber
     public void ImageSaveToDisk(ImageConvertInput input, string path, long index = -1)
     {
       using (ImageConvertInputWrapper icInWrap = new ImageConvertInputWrapper(input))
-        ImageSaveToDisk((ImageConvertInputVersion1)icInWrap, path, index);
+        ImageSaveToDisk(icInWrap, path, index);
     }
     
     /// <summary>
@@ -269,7 +268,7 @@ namespace Euresys.EGrabber
     internal void ImageSaveToDisk(ImageConvertInputVersion1 input, string path, long index, Internal.ImageSaveToDiskParams par)
     {
       using (AllocCString cPath = new AllocCString(path))
-        NativeMethods.Eur_EGenTL_imageSaveToDisk__from__ImageConvertInput_p__const_char_p__int64_t__ImageSaveToDiskParams_p(_egentl.Box, ref input, (CString)cPath, index, ref par);
+        NativeMethods.Eur_EGenTL_imageSaveToDisk__from__ImageConvertInput_p__const_char_p__int64_t__ImageSaveToDiskParams_p(_egentl.Box, ref input, cPath, index, ref par);
     }
 
     /// <summary>
@@ -282,7 +281,7 @@ namespace Euresys.EGrabber
     public void ImageSaveToDisk(ImageConvertInput input, string path, long index, ImageSaveToDiskParams par)
     {
       using (ImageConvertInputWrapper icInWrap = new ImageConvertInputWrapper(input))
-        ImageSaveToDisk((ImageConvertInputVersion1)icInWrap, path, index, par.ToInternalImageSaveToDiskParams());
+        ImageSaveToDisk(icInWrap, path, index, par.ToInternalImageSaveToDiskParams());
     }
     /// <summary>
     /// Gets or sets the minimum time interval in milliseconds 
@@ -299,7 +298,7 @@ namespace Euresys.EGrabber
       }
       set
       {
-        NativeMethods.Eur_EGenTL_setUpdateInterfaceListTimeout__from__uint64_t(_egentl.Box, (ulong)SizeT.FromUlong(value));
+        NativeMethods.Eur_EGenTL_setUpdateInterfaceListTimeout__from__uint64_t(_egentl.Box, value);
       }
     }
 
@@ -318,7 +317,7 @@ namespace Euresys.EGrabber
       }
       set
       {
-        NativeMethods.Eur_EGenTL_setUpdateDeviceListTimeout__from__uint64_t(_egentl.Box, (ulong)SizeT.FromUlong(value));
+        NativeMethods.Eur_EGenTL_setUpdateDeviceListTimeout__from__uint64_t(_egentl.Box, value);
       }
     }
 
@@ -446,7 +445,7 @@ namespace Euresys.EGrabber
         using (ScopedBoxRef<Eur_InfoCommandInfo> pOut = new ScopedBoxRef<Eur_InfoCommandInfo>())
         {
           NativeMethods.Eur_EGenTL_gcGetInfo__as__InfoCommandInfo__from__TL_INFO_CMD(gentl.Box, cmd, out pOut.Box);
-          return new InfoCommandInfo((BoxRef<Eur_InfoCommandInfo>)pOut);
+          return new InfoCommandInfo(pOut);
         }
       }
 

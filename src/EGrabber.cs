@@ -321,9 +321,9 @@ public T GetBufferInfo<T>( ulong bufferIndex, BUFFER_INFO_CMD cmd )
 
 public (uint, PAYLOADTYPE_INFO_ID) GetBufferNumParts( ulong bufferIndex )
 {
-    SizeT payloadType = new SizeT( 0 );
+    SizeT payloadType = SizeT.Zero;
     NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferNumParts__from__size_t__size_t_p( Box, SizeT.FromUlong( bufferIndex ), ref payloadType, out uint numParts);
-    return (numParts, (PAYLOADTYPE_INFO_ID)(int) (ulong) payloadType);
+    return (numParts, (PAYLOADTYPE_INFO_ID)(ulong)payloadType);
 }
 
 /// \brief Collects information about the content of a buffer.
@@ -847,7 +847,7 @@ private class GetBufferInfoClass : IGetBufferInfo<int>,
     bool IGetBufferInfo<bool>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_getBufferInfo__as__bool8_t__from__size_t__BUFFER_INFO_CMD(grabber.Box, bufferIndex, cmd, out bool value );
-        return (bool)value;
+        return value;
     }
 
     double IGetBufferInfo<double>.GetInfo(EGrabber grabber, SizeT bufferIndex, BUFFER_INFO_CMD cmd)
@@ -900,7 +900,6 @@ private class GetBufferInfoClass : IGetBufferInfo<int>,
     }
 
     internal static readonly GetBufferInfoClass Instance = new GetBufferInfoClass();
-    public GetBufferInfoClass() : base() { }
 }
 
 /// Associate each EventType with operations
@@ -1007,10 +1006,7 @@ private static readonly Dictionary<EventType, EventTypeOperations> _eventTypeOpe
             enableEvent  = NativeMethods.Eur_EGrabber_CallbackOnDemand_enableEvent__with__All,
             disableEvent = NativeMethods.Eur_EGrabber_CallbackOnDemand_disableEvent__with__All,
             flushEvent   = NativeMethods.Eur_EGrabber_CallbackOnDemand_flushEvent__with__All,
-            eventFilter  = () => {
-                const ulong _All = ulong.MaxValue;
-                return _All;
-            }
+            eventFilter  = () => ulong.MaxValue
         }
     }
 };

@@ -52,7 +52,7 @@ namespace Euresys.EGrabber
         internal ImageConvertInputWrapper(int width, int height, IntPtr pixels, string format, ulong? bufferSize, int? linePitch)
         {
             _format = new AllocCString(format);
-            _input = new ImageConvertInputVersion1 { width = width, height = height, pixels = pixels, format = ((CString)_format).Get(), version = 1 };
+            _input = new ImageConvertInputVersion1 { width = width, height = height, pixels = pixels, format = _format.Get(), version = 1 };
             if (bufferSize != null)
             {
                 _input.bufferSize = Marshal.AllocHGlobal(sizeof(ulong));
@@ -108,7 +108,7 @@ namespace Euresys.EGrabber
         internal ImageConvertOutputWrapper(int width, int height, IntPtr pixels, string format, IMAGE_CONVERT_OUTPUT_CONFIG config, IMAGE_CONVERT_OUTPUT_OPERATION operation, int quality, ulong? size)
         {
             _format = new AllocCString(format);
-            _output = new ImageConvertOutputVersion1 { width = width, height = height, pixels = pixels, format = ((CString)_format).Get(), config = (int)config, operation = (int)operation, quality = quality, version = 1 };
+            _output = new ImageConvertOutputVersion1 { width = width, height = height, pixels = pixels, format = _format.Get(), config = (int)config, operation = (int)operation, quality = quality, version = 1 };
             _output.size = Marshal.AllocHGlobal(sizeof(ulong));
             Marshal.WriteInt64(_output.size, (long)(size ?? 0));
         }

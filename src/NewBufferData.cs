@@ -35,12 +35,12 @@ public class NewBufferData
 
     internal System.UInt64 OwnerType
     {
-        get { return (System.UInt64)this._newBufferData.ownerType; }
+        get { return this._newBufferData.ownerType; }
     }
 
     internal System.UInt64 BufferId
     {
-        get { return (System.UInt64)this._newBufferData.bufferId; }
+        get { return this._newBufferData.bufferId; }
     }
 
     internal Euresys.EGrabber.Internal.Euresys_NewBufferData EuresysNewBufferData

@@ -535,7 +535,7 @@ namespace Euresys.EGrabber
 		/// <param name="userData">User-defined payload</param>
 		public void AttachEvent(UInt64 eventId, byte[] userData)
 		{
-			GCHandle hValue; hValue = default(GCHandle);
+			GCHandle hValue = default;
 			IntPtr pData = IntPtr.Zero;
 			UInt64 size = 0;
 			if (userData != null) {

@@ -19,31 +19,26 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
     internal override unsafe void GcReadPortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortData__on__StreamModule__from__uint64_t__void_p__size_t(grabber.Box, address, pData, SizeT.FromUlong(size));
-        return;
     }
 
     internal override unsafe void GcWritePortOnModule(EGrabber grabber, ulong address, IntPtr pData, ulong size)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_gcWritePortData__on__StreamModule__from__uint64_t__void_p__size_t(grabber.Box, address, pData, SizeT.FromUlong(size));
-        return;
     }
 
     internal override void GCReadPortStringOnModule(EGrabber grabber, ulong address, ulong size, out BoxRef<std_string> str)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_gcReadPortString__on__StreamModule__from__uint64_t__size_t(grabber.Box, address, SizeT.FromUlong(size), out str);
-        return;
     }
 
     internal override void GCGetPortURLOnModule(EGrabber grabber, out BoxRef<std_vector_std_string> v)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_gcGetPortURL__on__StreamModule(grabber.Box, out v);
-        return;
     }
     
     internal override void GCGetNumPortURLsOnModule(EGrabber grabber, out uint num)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_gcGetNumPortURLs__on__StreamModule(grabber.Box, out num);
-        return;
     }
 
     internal override Port.IModuleFeature<T>? GetFeatureOnModule<T>() => ModuleFeatureClass.Instance as Port.IModuleFeature<T>;
@@ -51,31 +46,26 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
     internal override unsafe void SetFeatureRegisterOnModule(EGrabber grabber, CString feature, System.IntPtr value, ulong size)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_setRegister__on__StreamModule__from__const_char_p__void_p__size_t(grabber.Box, feature, value, SizeT.FromUlong(size));
-        return;
     }
 
     internal override unsafe void GetFeatureRegisterOnModule(EGrabber grabber, CString feature, System.IntPtr value, ulong size)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_getRegister__on__StreamModule__from__const_char_p__void_p__size_t(grabber.Box, feature, value, SizeT.FromUlong(size));
-        return;
     }
 
     internal override void ExecuteOnModule(EGrabber grabber, CString command)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_execute__on__StreamModule__from__const_char_p(grabber.Box, command);
-        return;
     }
     
     internal override void AttachEventOnModule(EGrabber grabber, ulong eventId, IntPtr userDataPtr, ulong size)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_attachEvent__on__StreamModule__from__uint64_t__void_p__size_t(grabber.Box, eventId, userDataPtr, SizeT.FromUlong(size));
-        return;
     }
 
     internal override void InvalidateOnModule(EGrabber grabber, CString feature)
     {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_invalidate__on__StreamModule__from__const_char_p(grabber.Box, feature);
-        return;
     }
 
     private class GetInfoClass : IGetInfo<string>, IGetInfo<short>, IGetInfo<SByte>, IGetInfo<Byte>, IGetInfo<ushort>, IGetInfo<uint>, IGetInfo<ulong>, IGetInfo<float>, IGetInfo<int>, IGetInfo<long>, IGetInfo<bool>, IGetInfo<double>, IGetInfo<IntPtr>, IGetInfo<Byte[]>, IGetInfo<InfoCommandInfo>
@@ -295,17 +285,14 @@ public sealed class StreamModule : Module<STREAM_INFO_CMD>
         {
             using AllocCString value_ = new AllocCString(value);
             Euresys.EGrabber.Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_setString__on__StreamModule__from__const_char_p__const_char_p(grabber.Box, feature, (CString)value_);
-            return;
         }
         public void Set(EGrabber grabber, CString feature, double value)
         {
             Euresys.EGrabber.Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_setFloat__on__StreamModule__from__const_char_p__double(grabber.Box, feature, value);
-            return;
         }
         public void Set(EGrabber grabber, CString feature, long value)
         {
             Euresys.EGrabber.Internal.NativeMethods.Eur_EGrabber_CallbackOnDemand_setInteger__on__StreamModule__from__const_char_p__int64_t(grabber.Box, feature, value);
-            return;
         }
 
         internal static readonly ModuleFeatureClass Instance = new ModuleFeatureClass();

@@ -129,7 +129,7 @@ namespace Euresys.EGrabberRecorder
         public T Get<T>(RECORDER_PARAMETER parameter)
         {
             if (typeof(T) == typeof(bool))
-                return (T)(object)(GetParameterInteger(parameter) == 0 ? false : true);
+                return (T)(object)(GetParameterInteger(parameter) != 0);
             else if (typeof(T) == typeof(Int32) || typeof(T) == typeof(UInt32) || typeof(T) == typeof(UInt64) || typeof(T) == typeof(byte) || typeof(T) == typeof(sbyte) || typeof(T) == typeof(Int16) || typeof(T) == typeof(UInt16))
                 return (T)Convert.ChangeType(GetParameterInteger(parameter), typeof(T));
             else if (typeof(T) == typeof(Int64))
