@@ -556,7 +556,7 @@ namespace Euresys.EGrabber
         /// <returns><b>true</b> if GenDC buffer, <b>false</b> otherwise.</returns>
         public bool IsGenDC()
         {
-            return GetInfo<UInt64>(BUFFER_INFO_CMD.BUFFER_INFO_PAYLOADTYPE) == 11ul;
+            return GetInfo<UInt64>(BUFFER_INFO_CMD.BUFFER_INFO_PAYLOADTYPE) == (ulong)PAYLOADTYPE_INFO_ID.PAYLOAD_TYPE_GENDC;
         }
 
         internal EGenTL GenTL => _grabber.GenTL;

@@ -174,7 +174,7 @@ namespace Euresys.EGrabber
     {
       uint r;
       using (AllocCString name = new AllocCString(format))
-        NativeMethods.Eur_EGenTL_imageGetPixelFormatValue__from__const_char_p__unsigned_int(_egentl.Box, name, 4u, out r);
+        NativeMethods.Eur_EGenTL_imageGetPixelFormatValue__from__const_char_p__unsigned_int(_egentl.Box, name, (uint)PIXELFORMAT_NAMESPACE_ID.PIXELFORMAT_NAMESPACE_PFNC_32BIT, out r);
       return r;
     }
 

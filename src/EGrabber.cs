@@ -398,7 +398,7 @@ public void InterruptScript( string scriptId )
 /// For additional information about the exception that eGrabber(TM) may throw, see \ref error_handling.
 ///
 /// Causes eGrabber to add a memento to its internal log. The severity and kind of the memento are set by the value of verbosity and kind.
-public void Memento( string text, byte verbosity = 5, byte kind = 0 )
+public void Memento( string text, byte verbosity = Constants.MEMENTO_VERBOSITY_INFO, byte kind = 0 )
 {
     using( var textCString = new AllocCString( text ) ) {
         NativeMethods.Eur_EGrabber_CallbackOnDemand_memento__from__unsigned_char__unsigned_char__const_char_p( Box, verbosity, kind, textCString );

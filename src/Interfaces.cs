@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Euresys.EGrabber.Internal;
 using INFO_CMD = System.Int32;
-using uint64 = System.UInt64;
 using EGrabberBox = Euresys.EGrabber.Internal.BoxRef<Euresys.EGrabber.Internal.Eur_EGrabber_CallbackOnDemand>;
 using EGenTLBox = Euresys.EGrabber.Internal.BoxRef<Euresys.EGrabber.Internal.Eur_EGenTL>;
 
@@ -59,13 +58,13 @@ internal interface IEGrabber : IModule /* EGrabber is a template only on the typ
 
 internal interface IGCReadWrite
 {
-    public void gcReadPort(uint64 address, byte[] pBuffer);
-    public void gcReadPort(uint64 address, IntPtr pBuffer, SizeT bufferSize);
+    public void gcReadPort(ulong address, byte[] pBuffer);
+    public void gcReadPort(ulong address, IntPtr pBuffer, SizeT bufferSize);
     
-    public void gcWritePort(uint64 address, byte[] pBuffer);
-    public void gcWritePort(uint64 address, IntPtr pBuffer, SizeT bufferSize);
+    public void gcWritePort(ulong address, byte[] pBuffer);
+    public void gcWritePort(ulong address, IntPtr pBuffer, SizeT bufferSize);
 
-    public void gcReadPortString(uint64 address, SizeT length, out std_string str);
+    public void gcReadPortString(ulong address, SizeT length, out std_string str);
 
     public List<std_string> gcGetPortURL();
     

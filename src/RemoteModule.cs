@@ -1,7 +1,5 @@
 using Euresys.EGrabber.Internal;
 
-using URL_INFO_CMD = Euresys.EGrabber.URL_INFO_CMD;
-
 namespace Euresys.EGrabber;
 
 public sealed class RemoteModule : Port
